@@ -310,6 +310,21 @@ namespace Service_TEC_1089
                     }
                 }
             }
+            // Module1.awu counts the characters of the line being collected.
+            if (this.tabControl1.SelectedTab == this.tabPage_Debug)
+            {
+                if (@in == 13)
+                {
+                    this.listBox_Debug.Items.Add(this.DebugLine.ToString());
+                    this.DebugLine.Length = 0;
+                    Module1.awu = 0;
+                }
+                else
+                {
+                    this.DebugLine.Append((char)@in);
+                    Module1.awu++;
+                }
+            }
         }
 
         /// <summary>
@@ -351,11 +366,11 @@ namespace Service_TEC_1089
         /// </summary>
         private unsafe void FTDI_CommError()
         {
-            if (Module1.bak != ((IntPtr)0))
+            if (Module1.hFtdi_Handle != null)
             {
-                Module1.FT_ResetPort(Module1.bak);
-                Module1.FT_Close(Module1.bak);
-                Module1.bak = ((IntPtr)(0));
+                Module1.FT_ResetPort(Module1.hFtdi_Handle);
+                Module1.FT_Close(Module1.hFtdi_Handle);
+                Module1.hFtdi_Handle = null;
             }
         }
 
@@ -422,7 +437,7 @@ namespace Service_TEC_1089
                 this.FTDI_ComManagement();
             }
 
-            if ((Module1.azg == active))
+            if ((Module1.TCPIF_CommunicationOK == active))
             {
                 this.button_ReadConfig.Enabled = true;
                 this.button_WriteConfig.Enabled = true;
@@ -442,24 +457,24 @@ namespace Service_TEC_1089
 
             // PAR_Config(8) runs every tick, even when the link is down.
             this.PAR_Config(8);
-            // Each service step runs only while Module1.azg is still true, so the first failing
+            // Each service step runs only while Module1.TCPIF_CommunicationOK is still true, so the first failing
             // step skips all the ones after it.
-            if ((!(this.checkBox_DisableSericeCom.Checked) && (Module1.azg == active)))
+            if ((!(this.checkBox_DisableSericeCom.Checked) && (Module1.TCPIF_CommunicationOK == active)))
             {
                 this.PAR_Config(4);
-                if ((Module1.azg == active))
+                if ((Module1.TCPIF_CommunicationOK == active))
                 {
                     this.GraphRun();
-                    if ((Module1.azg == active))
+                    if ((Module1.TCPIF_CommunicationOK == active))
                     {
                         this.ServiceEvents();
-                        if ((Module1.azg == active))
+                        if ((Module1.TCPIF_CommunicationOK == active))
                         {
                             this.SpezialServiceEvents();
-                            if ((Module1.azg == active))
+                            if ((Module1.TCPIF_CommunicationOK == active))
                             {
                                 this.GetFlashStatus();
-                                if ((Module1.azg == active))
+                                if ((Module1.TCPIF_CommunicationOK == active))
                                 {
                                     this.LUT_Run();
                                 }
@@ -469,24 +484,24 @@ namespace Service_TEC_1089
                 }
             }
             this.SetStateInfo();
-            if ((Module1.azg == active))
+            if ((Module1.TCPIF_CommunicationOK == active))
             {
                 this.ControlEvents();
             }
             
             
             // Bootloader and reset handling also run when only Module1.aze is set.
-            if ((Module1.azg || Module1.aze))
+            if ((Module1.TCPIF_CommunicationOK || Module1.aze))
             {
-                if (Module1.ayo)
+                if (Module1.TCPIF_Request_DownloadHexfile)
                 {
                     this.BootloaderRun();
                 }
                 
-                if (Module1.ayq)
+                if (Module1.TCPIF_Request_ResetDeviceTCP)
                 {
-                    Module1.ayq = false;
-                    Module1.axd = true;
+                    Module1.TCPIF_Request_ResetDeviceTCP = false;
+                    Module1.TCPIF_IsResetPending = true;
                     
                     // When Module1.axb is set, the short init timeouts are applied before the
                     // reset, so reconnect attempts fail fast.
@@ -515,7 +530,7 @@ namespace Service_TEC_1089
             this.UpdateUniqueId();
             this.button_ExportConfig.Enabled = true;
             this.button_create_meparFile.Enabled = true;
-            Module1.axd = false;
+            Module1.TCPIF_IsResetPending = false;
         }
 
         /// <summary>
@@ -525,7 +540,7 @@ namespace Service_TEC_1089
         private void CommError()
         {
             Module1.azi = false;
-            Module1.azg = false;
+            Module1.TCPIF_CommunicationOK = false;
             Module1.aze = false;
             label_status.Text = "Communication error with Device";
             Color red = Color.Red;
@@ -577,47 +592,47 @@ namespace Service_TEC_1089
         /// </summary>
         private unsafe void ServiceEvents()
         {
-            if (Module1.aza)
+            if (Module1.TCPIF_Request_ReadParameter)
             {
-                Module1.aza = false;
+                Module1.TCPIF_Request_ReadParameter = false;
                 this.PAR_Config(0);
-                if (!Module1.azg)
+                if (!Module1.TCPIF_CommunicationOK)
                 {
                     MessageBox.Show("Read Configuration Error", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
-            if (Module1.ayy)
+            if (Module1.TCPIF_Request_WriteParameter)
             {
-                Module1.ayy = false;
+                Module1.TCPIF_Request_WriteParameter = false;
                 this.PAR_Config(1);
-                if (!Module1.azg)
+                if (!Module1.TCPIF_CommunicationOK)
                 {
                     MessageBox.Show("Write Configuration Error", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
-            if (Module1.ays)
+            if (Module1.TCPIF_Request_JumpToBootloader)
             {
-                Module1.ays = false;
+                Module1.TCPIF_Request_JumpToBootloader = false;
                 // When JumpToInternalSTM32BootLoader returns false, the port is closed and polling
                 // stops (Module1.aym false). A restart of the tool is then needed to reconnect.
                 if (!this.JumpToInternalSTM32BootLoader()) // Internal Bootloader
                 {
-                    if (Module1.bak != ((IntPtr)0))
+                    if (Module1.hFtdi_Handle != null)
                     {
-                        Module1.baj = Module1.FT_Close(Module1.bak);
+                        Module1.baj = Module1.FT_Close(Module1.hFtdi_Handle);
                     }
                     this.label_status.Text = "STM32 is now in Bootloader Mode. Please restart the Service Software to reconnect.";
                     Module1.aym = false;
                     Color black = Color.Black;
                     this.panel_connect.BackColor = black;
-                    Module1.azg = false;
+                    Module1.TCPIF_CommunicationOK = false;
                     Module1.aze = false;
                     Module1.azi = false;
                 }
             }
-            if (Module1.ayq)
+            if (Module1.TCPIF_Request_ResetDeviceTCP)
             {
-                Module1.ayq = false;
+                Module1.TCPIF_Request_ResetDeviceTCP = false;
                 this.ResetTheDevice();
             }
         }
@@ -678,73 +693,73 @@ namespace Service_TEC_1089
         /// </summary>
         private void ControlEvents()
         {
-            if (Module1.ayw)
+            if (Module1.TCPIF_Request_GetMepar)
             {
-                Module1.ayw = false;
+                Module1.TCPIF_Request_GetMepar = false;
                 if (this.Control_GetDeviceInformation())
                 {
                     return;
                 }
             }
-            if (Module1.ayu)
+            if (Module1.TCPIF_Request_GetVersions)
             {
-                Module1.ayu = false;
+                Module1.TCPIF_Request_GetVersions = false;
                 if (this.Control_GetVersionInformation())
                 {
                     return;
                 }
             }
-            if (Module1.ayk)
+            if (Module1.TCPIF_Request_ParRead)
             {
-                Module1.ayk = false;
+                Module1.TCPIF_Request_ParRead = false;
                 if (this.Control_ReadParameter())
                 {
                     return;
                 }
             }
-            if (Module1.ayi)
+            if (Module1.TCPIF_Request_CalculateTemperatureOffset)
             {
-                Module1.ayi = false;
+                Module1.TCPIF_Request_CalculateTemperatureOffset = false;
                 if (this.Control_ReadLimit())
                 {
                     return;
                 }
             }
-            if (Module1.ayg)
+            if (Module1.TCPIF_Request_SetFloat32)
             {
-                Module1.ayg = false;
+                Module1.TCPIF_Request_SetFloat32 = false;
                 if (this.Control_SetAsFloatParameter())
                 {
                     return;
                 }
             }
-            if (Module1.aye)
+            if (Module1.TCPIF_Request_SetInt32)
             {
-                Module1.aye = false;
+                Module1.TCPIF_Request_SetInt32 = false;
                 if (this.Control_SetAsintParameter())
                 {
                     return;
                 }
             }
-            if (Module1.ayc)
+            if (Module1.TCPIF_Request_Enable)
             {
-                Module1.ayc = false;
+                Module1.TCPIF_Request_Enable = false;
                 if (this.Control_SetEnable())
                 {
                     return;
                 }
             }
-            if (Module1.aya)
+            if (Module1.TCPIF_Request_Pulse)
             {
-                Module1.aya = false;
+                Module1.TCPIF_Request_Pulse = false;
                 if (this.Control_SetPulse())
                 {
                     return;
                 }
             }
-            if (Module1.axw)
+            if (Module1.TCPIF_Request_SendMepar)
             {
-                Module1.axw = false;
+                Module1.TCPIF_Request_SendMepar = false;
                 this.Send_mepar_FileString();
             }
         }
@@ -845,8 +860,8 @@ namespace Service_TEC_1089
                     break;
                 }
             }
-            // Once Module1.ayo has been cleared, polling goes back to a 100 ms interval.
-            if ((!Module1.ayo))
+            // Once Module1.TCPIF_Request_DownloadHexfile has been cleared, polling goes back to a 100 ms interval.
+            if ((!Module1.TCPIF_Request_DownloadHexfile))
             {
                 this.timer_com.Interval = 100;
 
@@ -863,11 +878,11 @@ namespace Service_TEC_1089
         }
 
         /// <summary>
-        /// Stops the update (Module1.ayo false), resets the progress bar and always returns 0.
+        /// Stops the update (Module1.TCPIF_Request_DownloadHexfile false), resets the progress bar and always returns 0.
         /// </summary>
         private uint BootloaderError(string Error)
         {
-            Module1.ayo = false;
+            Module1.TCPIF_Request_DownloadHexfile = false;
             this.progressBar_Bootloader.Value = 0;
             MessageBox.Show("Firmware Update Error\n" + Error, "Bootloader Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             uint result = 0;

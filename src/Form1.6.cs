@@ -981,7 +981,7 @@ namespace Service_TEC_1089
             {
                 try
                 {
-                    this.ReleaseComponents();
+                    this.DisposeComponents();
                 }
                 finally
                 {

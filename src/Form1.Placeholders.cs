@@ -1,0 +1,33 @@
+namespace Service_TEC_1089
+{
+    using System.Windows.Forms;
+
+    // Empty placeholders that keep the build green until the issue that owns each method fills it.
+    public partial class Form1 : Form
+    {
+        private void PAR_Config(int mode) { }
+        private bool PAR_Set(uint id, uint instance, int value) { return false; }
+        private void GetFlashStatus() { }
+        private void SetStateInfo() { }
+        private void UpdateUniqueId() { }
+        private void ResetTheDevice() { }
+        private void ExportIniConfig() { }
+        private void ImportIniConfig() { }
+        private void TCPIF_ExportConfig(string[] Fields) { }
+        private void TCPIF_ImportConfig(string[] Fields) { }
+        private void Send_mepar_FileString() { }
+        private void CalcCalibration(TextBox NomH, TextBox NomL, TextBox ActH, TextBox ActL, TextBox A1, TextBox A0) { }
+        private void GraphRun() { }
+        private float iir_Current(float value) { return value; }
+        private float iir_Light(float value) { return value; }
+        private void Chart_Zoom_Set() { }
+        private void Chart_Offset_Set() { }
+        private void Chart_TimeBase_Set() { }
+        private void LoadHexFile() { }
+        private uint BootloaderExec() { return 1; }
+        private void TCPIF_DownloadHexFile(string[] Fields) { }
+        private bool JumpToInternalSTM32BootLoader() { return true; }
+        private void LUT_OpenCSVFile() { }
+        private void LUT_DownloadManager() { }
+    }
+}
