@@ -5,12 +5,6 @@ namespace Service_TEC_1089
     // Empty placeholders that keep the build green until the issue that owns each method fills it.
     public partial class Form1 : Form
     {
-        private void PAR_Config(int mode) { }
-        private bool PAR_Set(uint id, uint instance, int value) { return false; }
-        private void GetFlashStatus() { }
-        private void SetStateInfo() { }
-        private void UpdateUniqueId() { }
-        private void ResetTheDevice() { }
         private void ExportIniConfig() { }
         private void ImportIniConfig() { }
         private void TCPIF_ExportConfig(string[] Fields) { }

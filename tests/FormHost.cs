@@ -82,6 +82,23 @@ namespace Tests
             WaitFor(() => Module1.TCPIF_CommunicationOK && Get<Label>("label_status").Text == "Connected", 10000, "connection");
         }
 
+        /// <summary>Sends one message to the program's TCP interface and returns its one-line answer.</summary>
+        public string Tcp(System.Net.Sockets.TcpClient client, string message)
+        {
+            byte[] request = System.Text.Encoding.ASCII.GetBytes(">" + message + "\r");
+            client.GetStream().Write(request, 0, request.Length);
+            string answer = "";
+            WaitFor(() =>
+            {
+                while (client.Available > 0)
+                {
+                    answer += (char)client.GetStream().ReadByte();
+                }
+                return answer.EndsWith("\n");
+            }, 5000, "answer to " + message);
+            return answer.Trim();
+        }
+
         public T Get<T>(string name)
         {
             return (T)typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
@@ -105,6 +122,7 @@ namespace Tests
         public void Dispose()
         {
             dialogCloser.Stop();
+            Get<System.Net.Sockets.TcpListener>("SeSoTCP_Listener")?.Stop();
             Form.Close();
             Form.Dispose();
             Device.Stop();

@@ -69,20 +69,7 @@ namespace Tests
                 host.Pump(300);
                 using (TcpClient client = new TcpClient("127.0.0.1", 50871))
                 {
-                    byte[] request = Encoding.ASCII.GetBytes(">Is Connected\r");
-                    client.GetStream().Write(request, 0, request.Length);
-                    byte[] buffer = new byte[256];
-                    int count = 0;
-                    host.WaitFor(() =>
-                    {
-                        if (client.Available > 0)
-                        {
-                            count += client.GetStream().Read(buffer, count, buffer.Length - count);
-                        }
-                        return Encoding.ASCII.GetString(buffer, 0, count).EndsWith("\n");
-                    });
-                    string answer = Encoding.ASCII.GetString(buffer, 0, count);
-                    Assert.Contains(answer.Trim(), new[] { ">OK", ">ERROR COM" });
+                    Assert.Contains(host.Tcp(client, "Is Connected"), new[] { ">OK", ">ERROR COM" });
                 }
             }
         }

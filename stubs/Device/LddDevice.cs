@@ -170,7 +170,8 @@ namespace Device
                             byte[] bytes = Protocol.ToBytes(reply);
                             stream.Write(bytes, 0, bytes.Length);
                         }
-                        if (close) return;
+                        // The device restarts a moment after its acknowledge, which drops the link.
+                        if (close) System.Threading.Tasks.Task.Delay(200).ContinueWith(t => Close(client));
                     }
                 }
             }
@@ -443,6 +444,23 @@ namespace Device
                 status.Value = error.Value != 0 ? 2 : enable.Value != 0 ? 1 : 0;
             if (flashReady != null)
                 flashReady.Value = DateTime.UtcNow < flashBusyUntil ? 0 : 1;
+            if (curAct == null || power == null)
+                return;
+            bool pulse = Value("PULSE") != 0;
+            double voltage = curAct.Value != 0 ? 1.8 + 0.05 * curAct.Value : 0;
+            Derive(curAct.Value, "CUR_SMART", "CUR_CW", "CUR_INT");
+            Derive(curAct.Value / 3, "SYM1", "SYM2", "SYM3");
+            Derive(voltage, "VLD_SMART", "VLD_ACT", "PAR_LD_ACT_U_INT");
+            Derive(pulse ? curAct.Value : 0, "CUR_PULSE");
+            Derive(pulse ? voltage : 0, "VLD_PULSE");
+            Derive(0.001 * power.Value, "PHOTODIODE_CURRENT");
+        }
+
+        void Derive(double value, params string[] names)
+        {
+            foreach (string name in names)
+                if (byName.TryGetValue(name, out Parameter p))
+                    p.Value = value;
         }
 
         /// <summary>TRIGGER 0 None: at once; 1 Enable / 2 Pulse: once ENABLE / PULSE is non-zero.</summary>
