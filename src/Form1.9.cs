@@ -169,13 +169,18 @@ namespace Service_TEC_1089
         /// <summary>
         /// 9: read the limits of every setting, 0: read every setting into its label, 1: write every
         /// filled and valid input and read back, 4: read the monitor values, 8: check every input
-        /// against its limits.
+        /// against its limits, 2 and 10: .mepar lines of the user and of the expert settings.
         /// </summary>
         private void PAR_Config(int mode)
         {
             if (this.ParTable == null)
             {
                 this.PAR_CreateTable();
+            }
+            if (mode == 2 || mode == 10)
+            {
+                this.PAR_AddMeparLines(mode == 10);
+                return;
             }
             uint bits;
             foreach (ParEntry entry in this.ParTable)

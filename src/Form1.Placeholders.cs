@@ -5,12 +5,6 @@ namespace Service_TEC_1089
     // Empty placeholders that keep the build green until the issue that owns each method fills it.
     public partial class Form1 : Form
     {
-        private void ExportIniConfig() { }
-        private void ImportIniConfig() { }
-        private void TCPIF_ExportConfig(string[] Fields) { }
-        private void TCPIF_ImportConfig(string[] Fields) { }
-        private void Send_mepar_FileString() { }
-        private void CalcCalibration(TextBox NomH, TextBox NomL, TextBox ActH, TextBox ActL, TextBox A1, TextBox A0) { }
         private void GraphRun() { }
         private float iir_Current(float value) { return value; }
         private float iir_Light(float value) { return value; }
