@@ -32,6 +32,7 @@ namespace Tests
                 }
             }
             Module1.TimerOfModuleRun = 0x1e61;
+            typeof(Form1).GetField("ChartStatus", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, 0);
             Device = new global::Device.LddDevice(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "parameters.csv"));
             Device.Start(50000);
             Environment.SetEnvironmentVariable("FTD2XX_DEVICE_PORT", Device.Port.ToString());
