@@ -762,6 +762,11 @@ namespace Service_TEC_1089
                 Module1.TCPIF_Request_SendMepar = false;
                 this.Send_mepar_FileString();
             }
+            if (Module1.TCPIF_Request_ChangeDeviceAddress)
+            {
+                Module1.TCPIF_Request_ChangeDeviceAddress = false;
+                this.SetDeviceAddressBySerialNumber();
+            }
         }
 
         /// <summary>

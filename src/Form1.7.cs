@@ -22,6 +22,7 @@ namespace Service_TEC_1089
             {
                 Module1.TimerOfModuleRun = 1;
             }
+            this.checkBox_Enable_SetAddress.CheckedChanged += new EventHandler(this.checkBox_Enable_SetAddress_CheckedChanged);
             this.ReadArguments(Environment.GetCommandLineArgs());
             Module1.aym = true;
             this.timer_com.Interval = 100;

@@ -31,6 +31,17 @@ typedef void *FT_HANDLE;
 
 struct dev { int fd; ULONG baud, rd_ms, wr_ms; };
 
+/* Like the real driver, a handle that is not open (never opened, or closed) is refused. */
+#define MAX_OPEN 8
+static struct dev *open_devs[MAX_OPEN];
+
+static struct dev *lookup(FT_HANDLE h)
+{
+    for (int i = 0; h && i < MAX_OPEN; i++)
+        if (open_devs[i] == h) return h;
+    return NULL;
+}
+
 static long long now_ms(void)
 {
     struct timespec t;
@@ -57,8 +68,11 @@ EXPORT FT_STATUS FT_Open(int deviceNumber, FT_HANDLE *pHandle)
     }
     int one = 1;
     setsockopt(fd, IPPROTO_TCP, TCP_NODELAY, &one, sizeof one);
-    struct dev *d = calloc(1, sizeof *d);
+    int slot = 0;
+    while (slot < MAX_OPEN && open_devs[slot]) slot++;
+    struct dev *d = slot < MAX_OPEN ? calloc(1, sizeof *d) : NULL;
     if (!d) { close(fd); return FT_DEVICE_NOT_FOUND; }
+    open_devs[slot] = d;
     d->fd = fd;
     d->rd_ms = 300;
     *pHandle = d;
@@ -67,8 +81,10 @@ EXPORT FT_STATUS FT_Open(int deviceNumber, FT_HANDLE *pHandle)
 
 EXPORT FT_STATUS FT_Close(FT_HANDLE h)
 {
-    struct dev *d = h;
+    struct dev *d = lookup(h);
     if (!d) return FT_INVALID_HANDLE;
+    for (int i = 0; i < MAX_OPEN; i++)
+        if (open_devs[i] == d) open_devs[i] = NULL;
     close(d->fd);
     free(d);
     return FT_OK;
@@ -76,12 +92,12 @@ EXPORT FT_STATUS FT_Close(FT_HANDLE h)
 
 EXPORT FT_STATUS FT_ResetPort(FT_HANDLE h)
 {
-    return h ? FT_OK : FT_INVALID_HANDLE; /* nothing to reset */
+    return lookup(h) ? FT_OK : FT_INVALID_HANDLE; /* nothing to reset */
 }
 
 EXPORT FT_STATUS FT_SetBaudRate(FT_HANDLE h, ULONG baud)
 {
-    struct dev *d = h;
+    struct dev *d = lookup(h);
     if (!d) return FT_INVALID_HANDLE;
     if (baud == 0) return FT_INVALID_BAUD_RATE;
     d->baud = baud; /* does not matter on loopback */
@@ -90,7 +106,7 @@ EXPORT FT_STATUS FT_SetBaudRate(FT_HANDLE h, ULONG baud)
 
 EXPORT FT_STATUS FT_SetTimeouts(FT_HANDLE h, ULONG readMs, ULONG writeMs)
 {
-    struct dev *d = h;
+    struct dev *d = lookup(h);
     if (!d) return FT_INVALID_HANDLE;
     d->rd_ms = readMs;
     d->wr_ms = writeMs;
@@ -99,7 +115,7 @@ EXPORT FT_STATUS FT_SetTimeouts(FT_HANDLE h, ULONG readMs, ULONG writeMs)
 
 EXPORT FT_STATUS FT_Write(FT_HANDLE h, void *buf, DWORD n, DWORD *written)
 {
-    struct dev *d = h;
+    struct dev *d = lookup(h);
     DWORD done = 0;
     FT_STATUS st = FT_OK;
     if (!d) return FT_INVALID_HANDLE;
@@ -117,7 +133,7 @@ EXPORT FT_STATUS FT_Write(FT_HANDLE h, void *buf, DWORD n, DWORD *written)
  * (FT_OK with *got < n), like the real D2XX. */
 EXPORT FT_STATUS FT_Read(FT_HANDLE h, void *buf, DWORD n, DWORD *got)
 {
-    struct dev *d = h;
+    struct dev *d = lookup(h);
     DWORD done = 0;
     FT_STATUS st = FT_OK;
     if (!d) return FT_INVALID_HANDLE;
@@ -141,7 +157,7 @@ EXPORT FT_STATUS FT_Read(FT_HANDLE h, void *buf, DWORD n, DWORD *got)
 
 EXPORT FT_STATUS FT_Purge(FT_HANDLE h, ULONG mask)
 {
-    struct dev *d = h;
+    struct dev *d = lookup(h);
     char tmp[4096];
     if (!d) return FT_INVALID_HANDLE;
     if (mask & FT_PURGE_RX)
@@ -152,7 +168,7 @@ EXPORT FT_STATUS FT_Purge(FT_HANDLE h, ULONG mask)
 
 EXPORT FT_STATUS FT_GetQueueStatus(FT_HANDLE h, DWORD *rxBytes)
 {
-    struct dev *d = h;
+    struct dev *d = lookup(h);
     int n = 0;
     if (!d) return FT_INVALID_HANDLE;
     if (ioctl(d->fd, FIONREAD, &n) < 0) n = 0;
