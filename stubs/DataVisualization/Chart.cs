@@ -40,7 +40,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
             bool y2Used = false;
             foreach (Series series in Series)
-                y2Used |= series.Enabled && series.YAxisType == AxisType.Secondary;
+                y2Used |= series.YAxisType == AxisType.Secondary;
 
             var x = Range(area.AxisX, series => true, point => point.XValue);
             var y = Range(area.AxisY, series => series.YAxisType == AxisType.Primary, point => point.YValues[0]);
@@ -82,8 +82,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
             g.SetClip(plot);
             foreach (Series series in Series)
             {
-                if (!series.Enabled)
-                    continue;
                 var range = series.YAxisType == AxisType.Secondary ? y2 : y;
                 var points = new List<PointF>(series.Points.Count);
                 foreach (DataPoint point in series.Points)
@@ -127,13 +125,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
             }
         }
 
-        /// <summary>The axis' Minimum/Maximum where set, else the range of the data of the enabled series on it.</summary>
+        /// <summary>The axis' Minimum/Maximum where set, else the range of the data of the series on it.</summary>
         (double Min, double Max) Range(Axis axis, Func<Series, bool> onAxis, Func<DataPoint, double> value)
         {
             double min = double.PositiveInfinity, max = double.NegativeInfinity;
             foreach (Series series in Series)
             {
-                if (!series.Enabled || !onAxis(series))
+                if (!onAxis(series))
                     continue;
                 foreach (DataPoint point in series.Points)
                 {

@@ -109,7 +109,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class Series
     {
-        bool enabled = true;
 
         public Series() => Points = new DataPointCollection(this);
 
@@ -122,12 +121,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public ChartValueType YValueType { get; set; }
         public AxisType YAxisType { get; set; }
         public DataPointCollection Points { get; }
-
-        public bool Enabled
-        {
-            get => enabled;
-            set { enabled = value; Invalidate(); }
-        }
 
         internal Chart Chart { get; set; }
 
@@ -186,17 +179,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         readonly Chart chart;
 
         internal SeriesCollection(Chart chart) => this.chart = chart;
-
-        public Series this[string name]
-        {
-            get
-            {
-                foreach (Series series in this)
-                    if (series.Name == name)
-                        return series;
-                throw new ArgumentException("There is no series named '" + name + "'.", nameof(name));
-            }
-        }
 
         protected override void InsertItem(int index, Series item) { item.Chart = chart; base.InsertItem(index, item); chart.Invalidate(); }
         protected override void SetItem(int index, Series item) { item.Chart = chart; base.SetItem(index, item); chart.Invalidate(); }

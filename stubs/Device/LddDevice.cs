@@ -53,7 +53,6 @@ namespace Device
             uniqueId = (sn * 0x9E3779B1u).ToString("X8") + (sn ^ 0x4C44445Au).ToString("X8") + (~sn).ToString("X8");
         }
 
-        public IReadOnlyList<Parameter> Parameters => parameters;
         public int Port { get; private set; }
         /// <summary>The firmware flash, FlashSize bytes at FlashAddress.</summary>
         public byte[] Flash { get; }

@@ -11,7 +11,6 @@
 #include <poll.h>
 #include <stdlib.h>
 #include <string.h>
-#include <sys/ioctl.h>
 #include <sys/socket.h>
 #include <arpa/inet.h>
 #include <time.h>
@@ -163,15 +162,5 @@ EXPORT FT_STATUS FT_Purge(FT_HANDLE h, ULONG mask)
     if (mask & FT_PURGE_RX)
         while (recv(d->fd, tmp, sizeof tmp, MSG_DONTWAIT) > 0)
             ;
-    return FT_OK;
-}
-
-EXPORT FT_STATUS FT_GetQueueStatus(FT_HANDLE h, DWORD *rxBytes)
-{
-    struct dev *d = lookup(h);
-    int n = 0;
-    if (!d) return FT_INVALID_HANDLE;
-    if (ioctl(d->fd, FIONREAD, &n) < 0) n = 0;
-    if (rxBytes) *rxBytes = (DWORD)n;
     return FT_OK;
 }
