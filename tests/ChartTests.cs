@@ -28,7 +28,8 @@ namespace Tests
 
         private static double Spread(double[] values)
         {
-            return values.Skip(100).Max() - values.Skip(100).Min();
+            double mean = values.Skip(100).Average();
+            return System.Math.Sqrt(values.Skip(100).Average(v => (v - mean) * (v - mean)));
         }
 
         [Fact]
