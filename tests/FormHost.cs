@@ -13,7 +13,7 @@ namespace Tests
 {
     /// <summary>
     /// A real Form1, shown (so Form1_Load runs) with the given program arguments, and a device
-    /// stand-in on a free loopback port. Private members are reached by reflection.
+    /// stand-in on loopback port 50000, where ETH: connects. Private members are reached by reflection.
     /// </summary>
     public sealed class FormHost : IDisposable
     {
