@@ -66,6 +66,7 @@ namespace Tests
             string good = MakeHex(0x08000000, new byte[] { 1, 2, 3, 4 });
             string broken = TempFile(good.Replace(":04000000010203", ":04000000010204"));
             string outside = TempFile(MakeHex(0x09000000, new byte[] { 1, 2, 3, 4 }));
+            string goodFile = TempFile(good);
             using (FormHost host = new FormHost("USB", "FAST"))
             {
                 host.WaitConnected();
@@ -77,9 +78,26 @@ namespace Tests
                 host.WaitFor(() => !Module1.TCPIF_Request_DownloadHexfile, 10000, "update");
                 Assert.StartsWith("Bootloader Error", Assert.Single(host.Dialogs));
                 Assert.Equal(0, host.Get<ProgressBar>("progressBar_Bootloader").Value);
+                // The device was left in its bootloader: Reset LDD restarts it into the firmware.
+                host.Call("button_Reset_Click", null, null);
+                host.WaitFor(() => !Module1.TCPIF_CommunicationOK, 5000, "restart");
+                host.WaitConnected();
+                Assert.False(host.Device.InBootloader);
+                // A failed update again, then a good file updates.
+                host.Call("button_UpdateDevice_Click", null, null);
+                host.WaitFor(() => host.Dialogs.Count == 2, 10000, "second failure");
+                Assert.Null(host.Call("HEX_Load", goodFile));
+                host.Call("button_UpdateDevice_Click", null, null);
+                host.WaitFor(() => !Module1.TCPIF_Request_DownloadHexfile, 10000, "update");
+                Assert.Equal(2, host.Dialogs.Count);
+                Assert.Equal(100, host.Get<ProgressBar>("progressBar_Bootloader").Value);
+                Assert.Equal(new byte[] { 1, 2, 3, 4, 0xFF }, host.Device.Flash.Take(5).ToArray());
+                host.WaitFor(() => !Module1.TCPIF_CommunicationOK, 5000, "restart");
+                host.WaitConnected();
             }
             File.Delete(broken);
             File.Delete(outside);
+            File.Delete(goodFile);
         }
 
         [Fact]

@@ -58,7 +58,7 @@ namespace Device
         public byte[] Flash { get; }
         /// <summary>The stored lookup table; null until a valid one was downloaded.</summary>
         public byte[] Lut { get; private set; }
-        /// <summary>In the device's own bootloader (after BE, until BG).</summary>
+        /// <summary>In the device's own bootloader (after BE, until BG or RS).</summary>
         public bool InBootloader { get; private set; }
         /// <summary>Jumped to the MCU's internal bootloader (after BI): silent until Stop()/Start().</summary>
         public bool InInternalBootloader { get; private set; }
@@ -223,7 +223,8 @@ namespace Device
             restart = false;
             string code = payload.Substring(0, Math.Min(payload.Length, payload.StartsWith("?") ? 3 : 2));
             bool bootloaderCommand = BootloaderCommands.Contains(code);
-            if (InBootloader && !bootloaderCommand) return BadCommand;                   // the bootloader serves only these
+            // The bootloader serves only these, takes BE again (a retried update) and RS (a restart into the firmware).
+            if (InBootloader && !bootloaderCommand && code != "BE" && code != "RS") return BadCommand;
             if (!InBootloader && bootloaderCommand && code != "?IF") return BadCommand;  // the firmware does not know them
             var a = new HexArgs(payload, code.Length);
             try
