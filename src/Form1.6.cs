@@ -113,7 +113,7 @@ namespace Service_TEC_1089
                 switch (Module1.TCPIF_Stage)
                 {
                     case 0:
-                        TcpListener listener = new TcpListener(IPAddress.Any, Module1.TCPIF_TCPServer_Port);
+                        TcpListener listener = new TcpListener(IPAddress.Loopback, Module1.TCPIF_TCPServer_Port);
                         this.SeSoTCP_Listener = listener;
                         listener.Start();
                         Module1.TCPIF_Stage = 1;
@@ -133,12 +133,18 @@ namespace Service_TEC_1089
                     case 2:
                     {
                         this.SeSoTCP_TxMesssage = ">";
-                        if (!this.SeSoTCP_Stream.DataAvailable)
+                        if (this.SeSoTCP_Client.Client.Poll(0, SelectMode.SelectRead) && (this.SeSoTCP_Client.Available == 0))
+                        {
+                            this.SeSoTCP_Client.Close();
+                            Module1.TCPIF_Stage = 1;
+                            break;
+                        }
+                        if (!this.SeSoTCP_Stream.DataAvailable && (this.SeSoTCP_RxMessage.IndexOf('\r') < 0))
                         {
                             break;
                         }
                         buffer = new byte[0x400];
-                        int count = this.SeSoTCP_Stream.Read(buffer, 0, buffer.Length);
+                        int count = this.SeSoTCP_Stream.DataAvailable ? this.SeSoTCP_Stream.Read(buffer, 0, buffer.Length) : 0;
                         this.SeSoTCP_RxMessage = this.SeSoTCP_RxMessage + Encoding.ASCII.GetString(buffer, 0, count);
                         int num3 = -1;
                         int num4 = -1;
@@ -164,7 +170,7 @@ namespace Service_TEC_1089
                         {
                             num3++;
                             this.ProcessMessage(this.SeSoTCP_RxMessage.Substring(num3, num4 - num3));
-                            this.SeSoTCP_RxMessage = "";
+                            this.SeSoTCP_RxMessage = this.SeSoTCP_RxMessage.Substring(num4 + 1);
                             Module1.TCPIF_Stage = 3;
                         }
                         break;

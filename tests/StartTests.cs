@@ -67,6 +67,12 @@ namespace Tests
                 Assert.Equal("127.0.0.1", host.Get<Label>("label_Ethernet_IP").Text);
                 Assert.Equal("ETH:127.0.0.1 ADDR:3 TCP:50871 FAST", host.Get<TextBox>("textBox_ApplicationArguments").Text);
                 host.Pump(300);
+                Assert.True(System.Net.IPAddress.IsLoopback(((System.Net.IPEndPoint)host.Get<TcpListener>("SeSoTCP_Listener").LocalEndpoint).Address));
+                using (TcpClient client = new TcpClient("127.0.0.1", 50871))
+                {
+                    Assert.Contains(host.Tcp(client, "Is Connected"), new[] { ">OK", ">ERROR COM" });
+                }
+                // The client has gone: the next one is served.
                 using (TcpClient client = new TcpClient("127.0.0.1", 50871))
                 {
                     Assert.Contains(host.Tcp(client, "Is Connected"), new[] { ">OK", ">ERROR COM" });
