@@ -173,6 +173,10 @@ namespace Service_TEC_1089
                             this.SeSoTCP_RxMessage = this.SeSoTCP_RxMessage.Substring(num4 + 1);
                             Module1.TCPIF_Stage = 3;
                         }
+                        else if (num4 != -1)
+                        {
+                            this.SeSoTCP_RxMessage = this.SeSoTCP_RxMessage.Substring(num4 + 1);
+                        }
                         break;
                     }
 

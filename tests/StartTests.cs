@@ -72,9 +72,10 @@ namespace Tests
                 {
                     Assert.Contains(host.Tcp(client, "Is Connected"), new[] { ">OK", ">ERROR COM" });
                 }
-                // The client has gone: the next one is served.
+                // The client has gone: the next one is served, and an empty line does not block it.
                 using (TcpClient client = new TcpClient("127.0.0.1", 50871))
                 {
+                    client.GetStream().Write(new byte[] { 13, 10 }, 0, 2);
                     Assert.Contains(host.Tcp(client, "Is Connected"), new[] { ">OK", ">ERROR COM" });
                 }
             }
