@@ -1,1234 +1,1036 @@
 namespace Service_TEC_1089
 {
-    partial class Form1
-    {
-        /// <summary>
-        /// Required method for Designer support - do not modify
-        /// the contents of this method with the code editor.
-        /// </summary>
-        private void InitializeComponentPart2()
-        {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
-            // 
-            // label_Laser_Current
-            // 
-            this.label_Laser_Current.TabIndex = 109;
-            this.label_Laser_Current.Text = "NA";
-            this.label_Laser_Current.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label117
-            // 
-            this.label117.Location = new System.Drawing.Point(9, 16);
-            this.label117.Name = "label117";
-            this.label117.Size = new System.Drawing.Size(215, 13);
-            this.label117.TabIndex = 104;
-            this.label117.Text = "Photo Diode Current [A]";
-            this.label117.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label_PhotoDiode_Current
-            // 
-            this.label_PhotoDiode_Current.Location = new System.Drawing.Point(223, 16);
-            this.label_PhotoDiode_Current.Name = "label_PhotoDiode_Current";
-            this.label_PhotoDiode_Current.Size = new System.Drawing.Size(67, 13);
-            this.label_PhotoDiode_Current.TabIndex = 103;
-            this.label_PhotoDiode_Current.Text = "NA";
-            this.label_PhotoDiode_Current.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // pictureBox1
-            // 
-            this.pictureBox1.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox1.Image")));
-            this.pictureBox1.Location = new System.Drawing.Point(747, 541);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(160, 56);
-            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
-            this.pictureBox1.TabIndex = 112;
-            this.pictureBox1.TabStop = false;
-            // 
-            // groupBox_SystemDebugValues
-            // 
-            this.groupBox_SystemDebugValues.Controls.Add(this.label_UniqueId);
-            this.groupBox_SystemDebugValues.Controls.Add(this.label192);
-            this.groupBox_SystemDebugValues.Controls.Add(this.label47);
-            this.groupBox_SystemDebugValues.Controls.Add(this.label187);
-            this.groupBox_SystemDebugValues.Controls.Add(this.label_PAR_SYSTICK_AVG_CYCLE);
-            this.groupBox_SystemDebugValues.Controls.Add(this.label_PAR_SYSTICK_MAX_CYCLE);
-            this.groupBox_SystemDebugValues.Location = new System.Drawing.Point(610, 248);
-            this.groupBox_SystemDebugValues.Name = "groupBox_SystemDebugValues";
-            this.groupBox_SystemDebugValues.Size = new System.Drawing.Size(296, 74);
-            this.groupBox_SystemDebugValues.TabIndex = 111;
-            this.groupBox_SystemDebugValues.TabStop = false;
-            this.groupBox_SystemDebugValues.Text = "System Debug Values";
-            this.groupBox_SystemDebugValues.Visible = false;
-            // 
-            // label_UniqueId
-            // 
-            this.label_UniqueId.Location = new System.Drawing.Point(76, 56);
-            this.label_UniqueId.Name = "label_UniqueId";
-            this.label_UniqueId.Size = new System.Drawing.Size(214, 13);
-            this.label_UniqueId.TabIndex = 88;
-            this.label_UniqueId.Text = "NA";
-            this.label_UniqueId.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label192
-            // 
-            this.label192.Location = new System.Drawing.Point(9, 56);
-            this.label192.Name = "label192";
-            this.label192.Size = new System.Drawing.Size(61, 13);
-            this.label192.TabIndex = 87;
-            this.label192.Text = "UniqueId";
-            this.label192.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label47
-            // 
-            this.label47.Location = new System.Drawing.Point(9, 16);
-            this.label47.Name = "label47";
-            this.label47.Size = new System.Drawing.Size(215, 13);
-            this.label47.TabIndex = 84;
-            this.label47.Text = "Main Process Execution Time AVG [us]";
-            this.label47.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label187
-            // 
-            this.label187.Location = new System.Drawing.Point(9, 36);
-            this.label187.Name = "label187";
-            this.label187.Size = new System.Drawing.Size(215, 13);
-            this.label187.TabIndex = 78;
-            this.label187.Text = "Main Process Execution Time Max [us]";
-            this.label187.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label_PAR_SYSTICK_AVG_CYCLE
-            // 
-            this.label_PAR_SYSTICK_AVG_CYCLE.Location = new System.Drawing.Point(223, 16);
-            this.label_PAR_SYSTICK_AVG_CYCLE.Name = "label_PAR_SYSTICK_AVG_CYCLE";
-            this.label_PAR_SYSTICK_AVG_CYCLE.Size = new System.Drawing.Size(67, 13);
-            this.label_PAR_SYSTICK_AVG_CYCLE.TabIndex = 83;
-            this.label_PAR_SYSTICK_AVG_CYCLE.Text = "NA";
-            this.label_PAR_SYSTICK_AVG_CYCLE.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label_PAR_SYSTICK_MAX_CYCLE
-            // 
-            this.label_PAR_SYSTICK_MAX_CYCLE.Location = new System.Drawing.Point(223, 36);
-            this.label_PAR_SYSTICK_MAX_CYCLE.Name = "label_PAR_SYSTICK_MAX_CYCLE";
-            this.label_PAR_SYSTICK_MAX_CYCLE.Size = new System.Drawing.Size(67, 13);
-            this.label_PAR_SYSTICK_MAX_CYCLE.TabIndex = 77;
-            this.label_PAR_SYSTICK_MAX_CYCLE.Text = "NA";
-            this.label_PAR_SYSTICK_MAX_CYCLE.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // groupBox5
-            // 
-            this.groupBox5.Controls.Add(this.groupBox17);
-            this.groupBox5.Controls.Add(this.label49);
-            this.groupBox5.Controls.Add(this.label46);
-            this.groupBox5.Controls.Add(this.label11);
-            this.groupBox5.Controls.Add(this.label_PAR_ERROR_PARAMETER);
-            this.groupBox5.Controls.Add(this.label_PAR_ERROR_INSTANCE);
-            this.groupBox5.Controls.Add(this.label_Error);
-            this.groupBox5.Location = new System.Drawing.Point(308, 142);
-            this.groupBox5.Name = "groupBox5";
-            this.groupBox5.Size = new System.Drawing.Size(296, 216);
-            this.groupBox5.TabIndex = 110;
-            this.groupBox5.TabStop = false;
-            this.groupBox5.Text = "Error Status";
-            // 
-            // groupBox17
-            // 
-            this.groupBox17.Controls.Add(this.label_ErrorDescription);
-            this.groupBox17.Location = new System.Drawing.Point(8, 72);
-            this.groupBox17.Name = "groupBox17";
-            this.groupBox17.Size = new System.Drawing.Size(282, 138);
-            this.groupBox17.TabIndex = 91;
-            this.groupBox17.TabStop = false;
-            this.groupBox17.Text = "Error Description";
-            // 
-            // label_ErrorDescription
-            // 
-            this.label_ErrorDescription.Location = new System.Drawing.Point(8, 16);
-            this.label_ErrorDescription.Name = "label_ErrorDescription";
-            this.label_ErrorDescription.Size = new System.Drawing.Size(268, 119);
-            this.label_ErrorDescription.TabIndex = 0;
-            // 
-            // label49
-            // 
-            this.label49.Location = new System.Drawing.Point(9, 56);
-            this.label49.Name = "label49";
-            this.label49.Size = new System.Drawing.Size(215, 13);
-            this.label49.TabIndex = 90;
-            this.label49.Text = "Error Parameter";
-            this.label49.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label46
-            // 
-            this.label46.Location = new System.Drawing.Point(9, 36);
-            this.label46.Name = "label46";
-            this.label46.Size = new System.Drawing.Size(215, 13);
-            this.label46.TabIndex = 90;
-            this.label46.Text = "Error Instance";
-            this.label46.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label_PAR_ERROR_PARAMETER
-            // 
-            this.label_PAR_ERROR_PARAMETER.Location = new System.Drawing.Point(223, 56);
-            this.label_PAR_ERROR_PARAMETER.Name = "label_PAR_ERROR_PARAMETER";
-            this.label_PAR_ERROR_PARAMETER.Size = new System.Drawing.Size(67, 13);
-            this.label_PAR_ERROR_PARAMETER.TabIndex = 89;
-            this.label_PAR_ERROR_PARAMETER.Text = "NA";
-            this.label_PAR_ERROR_PARAMETER.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label_PAR_ERROR_INSTANCE
-            // 
-            this.label_PAR_ERROR_INSTANCE.Location = new System.Drawing.Point(223, 36);
-            this.label_PAR_ERROR_INSTANCE.Name = "label_PAR_ERROR_INSTANCE";
-            this.label_PAR_ERROR_INSTANCE.Size = new System.Drawing.Size(67, 13);
-            this.label_PAR_ERROR_INSTANCE.TabIndex = 89;
-            this.label_PAR_ERROR_INSTANCE.Text = "NA";
-            this.label_PAR_ERROR_INSTANCE.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // groupBox_MonitorDebug
-            // 
-            this.groupBox_MonitorDebug.Controls.Add(this.label181);
-            this.groupBox_MonitorDebug.Controls.Add(this.label_PAR_VOLTAGE_VDM);
-            this.groupBox_MonitorDebug.Controls.Add(this.label182);
-            this.groupBox_MonitorDebug.Controls.Add(this.label_PAR_LD_ACT_U_INT);
-            this.groupBox_MonitorDebug.Controls.Add(this.label19);
-            this.groupBox_MonitorDebug.Controls.Add(this.label_CUR_Int);
-            this.groupBox_MonitorDebug.Controls.Add(this.label28);
-            this.groupBox_MonitorDebug.Controls.Add(this.label_RES3_AD);
-            this.groupBox_MonitorDebug.Location = new System.Drawing.Point(610, 142);
-            this.groupBox_MonitorDebug.Name = "groupBox_MonitorDebug";
-            this.groupBox_MonitorDebug.Size = new System.Drawing.Size(296, 100);
-            this.groupBox_MonitorDebug.TabIndex = 109;
-            this.groupBox_MonitorDebug.TabStop = false;
-            this.groupBox_MonitorDebug.Text = "Debug";
-            this.groupBox_MonitorDebug.Visible = false;
-            this.groupBox_MonitorDebug.Enter += new System.EventHandler(this.groupBox_MonitorDebug_Enter);
-            // 
-            // label181
-            // 
-            this.label181.Location = new System.Drawing.Point(9, 76);
-            this.label181.Name = "label181";
-            this.label181.Size = new System.Drawing.Size(215, 13);
-            this.label181.TabIndex = 115;
-            this.label181.Text = "VDM Voltage [V]";
-            this.label181.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label_PAR_VOLTAGE_VDM
-            // 
-            this.label_PAR_VOLTAGE_VDM.Location = new System.Drawing.Point(223, 76);
-            this.label_PAR_VOLTAGE_VDM.Name = "label_PAR_VOLTAGE_VDM";
-            this.label_PAR_VOLTAGE_VDM.Size = new System.Drawing.Size(67, 13);
-            this.label_PAR_VOLTAGE_VDM.TabIndex = 114;
-            this.label_PAR_VOLTAGE_VDM.Text = "NA";
-            this.label_PAR_VOLTAGE_VDM.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label182
-            // 
-            this.label182.Location = new System.Drawing.Point(9, 56);
-            this.label182.Name = "label182";
-            this.label182.Size = new System.Drawing.Size(215, 13);
-            this.label182.TabIndex = 113;
-            this.label182.Text = "Laser Diode Voltage Internal [V]";
-            this.label182.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label_PAR_LD_ACT_U_INT
-            // 
-            this.label_PAR_LD_ACT_U_INT.Location = new System.Drawing.Point(223, 56);
-            this.label_PAR_LD_ACT_U_INT.Name = "label_PAR_LD_ACT_U_INT";
-            this.label_PAR_LD_ACT_U_INT.Size = new System.Drawing.Size(67, 13);
-            this.label_PAR_LD_ACT_U_INT.TabIndex = 111;
-            this.label_PAR_LD_ACT_U_INT.Text = "NA";
-            this.label_PAR_LD_ACT_U_INT.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label19
-            // 
-            this.label19.Location = new System.Drawing.Point(9, 16);
-            this.label19.Name = "label19";
-            this.label19.Size = new System.Drawing.Size(215, 13);
-            this.label19.TabIndex = 110;
-            this.label19.Text = "LDD Current Internal [A]";
-            this.label19.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label_CUR_Int
-            // 
-            this.label_CUR_Int.Location = new System.Drawing.Point(223, 16);
-            this.label_CUR_Int.Name = "label_CUR_Int";
-            this.label_CUR_Int.Size = new System.Drawing.Size(67, 13);
-            this.label_CUR_Int.TabIndex = 109;
-            this.label_CUR_Int.Text = "NA";
-            this.label_CUR_Int.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // groupBox3
-            // 
-            this.groupBox3.Controls.Add(this.label63);
-            this.groupBox3.Controls.Add(this.labelM_Device_Type);
-            this.groupBox3.Controls.Add(this.label156);
-            this.groupBox3.Controls.Add(this.label155);
-            this.groupBox3.Controls.Add(this.label18);
-            this.groupBox3.Controls.Add(this.label2);
-            this.groupBox3.Controls.Add(this.label30);
-            this.groupBox3.Controls.Add(this.labelM_PAR_VER_HW_SERNR);
-            this.groupBox3.Controls.Add(this.labelM_PAR_VER_HW_VERSION);
-            this.groupBox3.Controls.Add(this.label_uc_BuildNumber);
-            this.groupBox3.Controls.Add(this.label_uc_Version);
-            this.groupBox3.Controls.Add(this.label_FPGA_VER);
-            this.groupBox3.Location = new System.Drawing.Point(6, 3);
-            this.groupBox3.Name = "groupBox3";
-            this.groupBox3.Size = new System.Drawing.Size(296, 134);
-            this.groupBox3.TabIndex = 108;
-            this.groupBox3.TabStop = false;
-            this.groupBox3.Text = "Firmware and Hardware Versions";
-            // 
-            // label63
-            // 
-            this.label63.Location = new System.Drawing.Point(9, 16);
-            this.label63.Name = "label63";
-            this.label63.Size = new System.Drawing.Size(215, 13);
-            this.label63.TabIndex = 102;
-            this.label63.Text = "Device Type";
-            this.label63.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // labelM_Device_Type
-            // 
-            this.labelM_Device_Type.Location = new System.Drawing.Point(223, 16);
-            this.labelM_Device_Type.Name = "labelM_Device_Type";
-            this.labelM_Device_Type.Size = new System.Drawing.Size(67, 13);
-            this.labelM_Device_Type.TabIndex = 101;
-            this.labelM_Device_Type.Text = "NA";
-            this.labelM_Device_Type.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label156
-            // 
-            this.label156.Location = new System.Drawing.Point(9, 36);
-            this.label156.Name = "label156";
-            this.label156.Size = new System.Drawing.Size(215, 13);
-            this.label156.TabIndex = 99;
-            this.label156.Text = "Serial Number";
-            this.label156.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label155
-            // 
-            this.label155.Location = new System.Drawing.Point(9, 56);
-            this.label155.Name = "label155";
-            this.label155.Size = new System.Drawing.Size(215, 13);
-            this.label155.TabIndex = 100;
-            this.label155.Text = "Hardware Version";
-            this.label155.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label18
-            // 
-            this.label18.Location = new System.Drawing.Point(9, 96);
-            this.label18.Name = "label18";
-            this.label18.Size = new System.Drawing.Size(215, 13);
-            this.label18.TabIndex = 96;
-            this.label18.Text = "Firmware Build Number";
-            this.label18.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label2
-            // 
-            this.label2.Location = new System.Drawing.Point(9, 76);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(215, 13);
-            this.label2.TabIndex = 96;
-            this.label2.Text = "Firmware Version (STM32) ";
-            this.label2.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // labelM_PAR_VER_HW_SERNR
-            // 
-            this.labelM_PAR_VER_HW_SERNR.Location = new System.Drawing.Point(223, 36);
-            this.labelM_PAR_VER_HW_SERNR.Name = "labelM_PAR_VER_HW_SERNR";
-            this.labelM_PAR_VER_HW_SERNR.Size = new System.Drawing.Size(67, 13);
-            this.labelM_PAR_VER_HW_SERNR.TabIndex = 97;
-            this.labelM_PAR_VER_HW_SERNR.Text = "NA";
-            this.labelM_PAR_VER_HW_SERNR.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // labelM_PAR_VER_HW_VERSION
-            // 
-            this.labelM_PAR_VER_HW_VERSION.Location = new System.Drawing.Point(223, 56);
-            this.labelM_PAR_VER_HW_VERSION.Name = "labelM_PAR_VER_HW_VERSION";
-            this.labelM_PAR_VER_HW_VERSION.Size = new System.Drawing.Size(67, 13);
-            this.labelM_PAR_VER_HW_VERSION.TabIndex = 98;
-            this.labelM_PAR_VER_HW_VERSION.Text = "NA";
-            this.labelM_PAR_VER_HW_VERSION.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label_uc_BuildNumber
-            // 
-            this.label_uc_BuildNumber.Location = new System.Drawing.Point(223, 96);
-            this.label_uc_BuildNumber.Name = "label_uc_BuildNumber";
-            this.label_uc_BuildNumber.Size = new System.Drawing.Size(67, 13);
-            this.label_uc_BuildNumber.TabIndex = 95;
-            this.label_uc_BuildNumber.Text = "NA";
-            this.label_uc_BuildNumber.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label_uc_Version
-            // 
-            this.label_uc_Version.Location = new System.Drawing.Point(223, 76);
-            this.label_uc_Version.Name = "label_uc_Version";
-            this.label_uc_Version.Size = new System.Drawing.Size(67, 13);
-            this.label_uc_Version.TabIndex = 95;
-            this.label_uc_Version.Text = "NA";
-            this.label_uc_Version.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // groupBox2
-            // 
-            this.groupBox2.Controls.Add(this.label196);
-            this.groupBox2.Controls.Add(this.label_VLD_Smart);
-            this.groupBox2.Controls.Add(this.label194);
-            this.groupBox2.Controls.Add(this.label_CUR_Smart);
-            this.groupBox2.Controls.Add(this.label15);
-            this.groupBox2.Controls.Add(this.label_TLD);
-            this.groupBox2.Location = new System.Drawing.Point(6, 142);
-            this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Size = new System.Drawing.Size(296, 74);
-            this.groupBox2.TabIndex = 107;
-            this.groupBox2.TabStop = false;
-            this.groupBox2.Text = "Laser Diode Values";
-            // 
-            // label196
-            // 
-            this.label196.Location = new System.Drawing.Point(9, 36);
-            this.label196.Name = "label196";
-            this.label196.Size = new System.Drawing.Size(215, 13);
-            this.label196.TabIndex = 114;
-            this.label196.Text = "Laser Diode Voltage [V]";
-            this.label196.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label_VLD_Smart
-            // 
-            this.label_VLD_Smart.Location = new System.Drawing.Point(223, 36);
-            this.label_VLD_Smart.Name = "label_VLD_Smart";
-            this.label_VLD_Smart.Size = new System.Drawing.Size(67, 13);
-            this.label_VLD_Smart.TabIndex = 113;
-            this.label_VLD_Smart.Text = "NA";
-            this.label_VLD_Smart.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label194
-            // 
-            this.label194.Location = new System.Drawing.Point(9, 16);
-            this.label194.Name = "label194";
-            this.label194.Size = new System.Drawing.Size(215, 13);
-            this.label194.TabIndex = 112;
-            this.label194.Text = "Laser Diode Current [A]";
-            this.label194.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label_CUR_Smart
-            // 
-            this.label_CUR_Smart.Location = new System.Drawing.Point(223, 16);
-            this.label_CUR_Smart.Name = "label_CUR_Smart";
-            this.label_CUR_Smart.Size = new System.Drawing.Size(67, 13);
-            this.label_CUR_Smart.TabIndex = 111;
-            this.label_CUR_Smart.Text = "NA";
-            this.label_CUR_Smart.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // groupBox1
-            // 
-            this.groupBox1.Controls.Add(this.label7);
-            this.groupBox1.Controls.Add(this.label1);
-            this.groupBox1.Controls.Add(this.label6);
-            this.groupBox1.Controls.Add(this.label9);
-            this.groupBox1.Controls.Add(this.label_SYM1);
-            this.groupBox1.Controls.Add(this.label_SYM3);
-            this.groupBox1.Controls.Add(this.label_SYM2);
-            this.groupBox1.Controls.Add(this.label_Temp);
-            this.groupBox1.Location = new System.Drawing.Point(610, 3);
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(296, 95);
-            this.groupBox1.TabIndex = 106;
-            this.groupBox1.TabStop = false;
-            this.groupBox1.Text = "Driver Values";
-            // 
-            // groupBox_Moni_Power
-            // 
-            this.groupBox_Moni_Power.Controls.Add(this.label10);
-            this.groupBox_Moni_Power.Controls.Add(this.label14);
-            this.groupBox_Moni_Power.Controls.Add(this.label16);
-            this.groupBox_Moni_Power.Controls.Add(this.label4);
-            this.groupBox_Moni_Power.Controls.Add(this.label_M1V);
-            this.groupBox_Moni_Power.Controls.Add(this.label_M33V);
-            this.groupBox_Moni_Power.Controls.Add(this.label_MPWR);
-            this.groupBox_Moni_Power.Controls.Add(this.label_MEDV);
-            this.groupBox_Moni_Power.Location = new System.Drawing.Point(308, 3);
-            this.groupBox_Moni_Power.Name = "groupBox_Moni_Power";
-            this.groupBox_Moni_Power.Size = new System.Drawing.Size(296, 95);
-            this.groupBox_Moni_Power.TabIndex = 105;
-            this.groupBox_Moni_Power.TabStop = false;
-            this.groupBox_Moni_Power.Text = "Power Supplies";
-            // 
-            // tabPage_Operation
-            // 
-            this.tabPage_Operation.Controls.Add(this.groupBox36);
-            this.tabPage_Operation.Controls.Add(this.groupBox19);
-            this.tabPage_Operation.Controls.Add(this.groupBox_PulseGraph);
-            this.tabPage_Operation.Controls.Add(this.groupBox_CurrentGraph);
-            this.tabPage_Operation.Controls.Add(this.groupBox_ModGen);
-            this.tabPage_Operation.Controls.Add(this.groupBox_PulseGen);
-            this.tabPage_Operation.Location = new System.Drawing.Point(4, 22);
-            this.tabPage_Operation.Name = "tabPage_Operation";
-            this.tabPage_Operation.Size = new System.Drawing.Size(909, 600);
-            this.tabPage_Operation.TabIndex = 6;
-            this.tabPage_Operation.Text = "Operation Control";
-            this.tabPage_Operation.UseVisualStyleBackColor = true;
-            // 
-            // groupBox36
-            // 
-            this.groupBox36.Controls.Add(this.label193);
-            this.groupBox36.Controls.Add(this.comboBox_PAR_SIGGEN_SINGLESEQ);
-            this.groupBox36.Controls.Add(this.label_PAR_SIGGEN_SINGLESEQ);
-            this.groupBox36.Location = new System.Drawing.Point(608, 447);
-            this.groupBox36.Name = "groupBox36";
-            this.groupBox36.Size = new System.Drawing.Size(296, 55);
-            this.groupBox36.TabIndex = 119;
-            this.groupBox36.TabStop = false;
-            this.groupBox36.Text = "Single Sequence";
-            // 
-            // label193
-            // 
-            this.label193.Location = new System.Drawing.Point(8, 19);
-            this.label193.Name = "label193";
-            this.label193.Size = new System.Drawing.Size(90, 20);
-            this.label193.TabIndex = 101;
-            this.label193.Text = "Input Source";
-            this.label193.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // comboBox_PAR_SIGGEN_SINGLESEQ
-            // 
-            this.comboBox_PAR_SIGGEN_SINGLESEQ.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBox_PAR_SIGGEN_SINGLESEQ.FormattingEnabled = true;
-            this.comboBox_PAR_SIGGEN_SINGLESEQ.Items.AddRange(new object[] {
-            "",
-            "OFF",
-            "HW Pin"});
-            this.comboBox_PAR_SIGGEN_SINGLESEQ.Location = new System.Drawing.Point(200, 19);
-            this.comboBox_PAR_SIGGEN_SINGLESEQ.Name = "comboBox_PAR_SIGGEN_SINGLESEQ";
-            this.comboBox_PAR_SIGGEN_SINGLESEQ.Size = new System.Drawing.Size(90, 21);
-            this.comboBox_PAR_SIGGEN_SINGLESEQ.TabIndex = 99;
-            // 
-            // label_PAR_SIGGEN_SINGLESEQ
-            // 
-            this.label_PAR_SIGGEN_SINGLESEQ.Location = new System.Drawing.Point(104, 19);
-            this.label_PAR_SIGGEN_SINGLESEQ.Name = "label_PAR_SIGGEN_SINGLESEQ";
-            this.label_PAR_SIGGEN_SINGLESEQ.Size = new System.Drawing.Size(90, 20);
-            this.label_PAR_SIGGEN_SINGLESEQ.TabIndex = 100;
-            this.label_PAR_SIGGEN_SINGLESEQ.Text = "?";
-            this.label_PAR_SIGGEN_SINGLESEQ.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // groupBox19
-            // 
-            this.groupBox19.Controls.Add(this.label62);
-            this.groupBox19.Controls.Add(this.label_Enable_Source);
-            this.groupBox19.Controls.Add(this.button_Enable);
-            this.groupBox19.Controls.Add(this.comboBox_Enable_Source);
-            this.groupBox19.Controls.Add(this.label58);
-            this.groupBox19.Controls.Add(this.label59);
-            this.groupBox19.Location = new System.Drawing.Point(608, 508);
-            this.groupBox19.Name = "groupBox19";
-            this.groupBox19.Size = new System.Drawing.Size(296, 87);
-            this.groupBox19.TabIndex = 3;
-            this.groupBox19.TabStop = false;
-            this.groupBox19.Text = "Enable Settings";
-            // 
-            // label62
-            // 
-            this.label62.Location = new System.Drawing.Point(8, 32);
-            this.label62.Name = "label62";
-            this.label62.Size = new System.Drawing.Size(90, 20);
-            this.label62.TabIndex = 88;
-            this.label62.Text = "Input Source";
-            this.label62.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // label_Enable_Source
-            // 
-            this.label_Enable_Source.Location = new System.Drawing.Point(104, 32);
-            this.label_Enable_Source.Name = "label_Enable_Source";
-            this.label_Enable_Source.Size = new System.Drawing.Size(90, 20);
-            this.label_Enable_Source.TabIndex = 89;
-            this.label_Enable_Source.Text = "?";
-            this.label_Enable_Source.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.label_Enable_Source.TextChanged += new System.EventHandler(this.label_Enable_Source_TextChanged);
-            // 
-            // button_Enable
-            // 
-            this.button_Enable.Enabled = false;
-            this.button_Enable.Location = new System.Drawing.Point(200, 58);
-            this.button_Enable.Name = "button_Enable";
-            this.button_Enable.Size = new System.Drawing.Size(90, 23);
-            this.button_Enable.TabIndex = 2;
-            this.button_Enable.Text = "Enable NA";
-            this.button_Enable.Click += new System.EventHandler(this.button_Enable_Click);
-            // 
-            // comboBox_Enable_Source
-            // 
-            this.comboBox_Enable_Source.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBox_Enable_Source.FormattingEnabled = true;
-            this.comboBox_Enable_Source.Items.AddRange(new object[] {
-            "",
-            "OFF",
-            "ON",
-            "Data Interfaces",
-            "HW Pin"});
-            this.comboBox_Enable_Source.Location = new System.Drawing.Point(200, 32);
-            this.comboBox_Enable_Source.Name = "comboBox_Enable_Source";
-            this.comboBox_Enable_Source.Size = new System.Drawing.Size(90, 21);
-            this.comboBox_Enable_Source.TabIndex = 1;
-            // 
-            // label58
-            // 
-            this.label58.AutoSize = true;
-            this.label58.Location = new System.Drawing.Point(178, 16);
-            this.label58.Name = "label58";
-            this.label58.Size = new System.Drawing.Size(37, 13);
-            this.label58.TabIndex = 86;
-            this.label58.Text = "Actual";
-            // 
-            // label59
-            // 
-            this.label59.AutoSize = true;
-            this.label59.Location = new System.Drawing.Point(248, 16);
-            this.label59.Name = "label59";
-            this.label59.Size = new System.Drawing.Size(29, 13);
-            this.label59.TabIndex = 86;
-            this.label59.Text = "New";
-            // 
-            // groupBox_PulseGraph
-            // 
-            this.groupBox_PulseGraph.Controls.Add(this.label_PulseLow_Graph);
-            this.groupBox_PulseGraph.Controls.Add(this.label_PulseHigh_Graph);
-            this.groupBox_PulseGraph.Controls.Add(this.pictureBox_Pulse);
-            this.groupBox_PulseGraph.Location = new System.Drawing.Point(6, 302);
-            this.groupBox_PulseGraph.Name = "groupBox_PulseGraph";
-            this.groupBox_PulseGraph.Size = new System.Drawing.Size(596, 293);
-            this.groupBox_PulseGraph.TabIndex = 118;
-            this.groupBox_PulseGraph.TabStop = false;
-            this.groupBox_PulseGraph.Text = "Nominal Pulse Graph";
-            // 
-            // label_PulseLow_Graph
-            // 
-            this.label_PulseLow_Graph.Location = new System.Drawing.Point(247, 264);
-            this.label_PulseLow_Graph.Name = "label_PulseLow_Graph";
-            this.label_PulseLow_Graph.Size = new System.Drawing.Size(50, 13);
-            this.label_PulseLow_Graph.TabIndex = 127;
-            this.label_PulseLow_Graph.Text = "NA";
-            this.label_PulseLow_Graph.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            // 
-            // label_PulseHigh_Graph
-            // 
-            this.label_PulseHigh_Graph.Location = new System.Drawing.Point(173, 264);
-            this.label_PulseHigh_Graph.Name = "label_PulseHigh_Graph";
-            this.label_PulseHigh_Graph.Size = new System.Drawing.Size(50, 13);
-            this.label_PulseHigh_Graph.TabIndex = 126;
-            this.label_PulseHigh_Graph.Text = "NA";
-            this.label_PulseHigh_Graph.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            // 
-            // pictureBox_Pulse
-            // 
-            this.pictureBox_Pulse.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox_Pulse.Image")));
-            this.pictureBox_Pulse.InitialImage = ((System.Drawing.Image)(resources.GetObject("pictureBox_Pulse.InitialImage")));
-            this.pictureBox_Pulse.Location = new System.Drawing.Point(25, 16);
-            this.pictureBox_Pulse.Name = "pictureBox_Pulse";
-            this.pictureBox_Pulse.Size = new System.Drawing.Size(533, 261);
-            this.pictureBox_Pulse.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
-            this.pictureBox_Pulse.TabIndex = 114;
-            this.pictureBox_Pulse.TabStop = false;
-            this.pictureBox_Pulse.EnabledChanged += new System.EventHandler(this.pictureBox_Pulse_EnabledChanged);
-            // 
-            // groupBox_CurrentGraph
-            // 
-            this.groupBox_CurrentGraph.Controls.Add(this.label_ModFall_Graph);
-            this.groupBox_CurrentGraph.Controls.Add(this.label_ModRise_Graph);
-            this.groupBox_CurrentGraph.Controls.Add(this.label_ModLow_Graph);
-            this.groupBox_CurrentGraph.Controls.Add(this.label_CurrentHigh_Graph);
-            this.groupBox_CurrentGraph.Controls.Add(this.label_CurrentLow_Graph);
-            this.groupBox_CurrentGraph.Controls.Add(this.label_ModHigh_Graph);
-            this.groupBox_CurrentGraph.Controls.Add(this.pictureBox_Modulation);
-            this.groupBox_CurrentGraph.Location = new System.Drawing.Point(6, 3);
-            this.groupBox_CurrentGraph.Name = "groupBox_CurrentGraph";
-            this.groupBox_CurrentGraph.Size = new System.Drawing.Size(596, 293);
-            this.groupBox_CurrentGraph.TabIndex = 117;
-            this.groupBox_CurrentGraph.TabStop = false;
-            this.groupBox_CurrentGraph.Text = "Nominal Current Graph";
-            // 
-            // label_ModFall_Graph
-            // 
-            this.label_ModFall_Graph.Location = new System.Drawing.Point(291, 264);
-            this.label_ModFall_Graph.Name = "label_ModFall_Graph";
-            this.label_ModFall_Graph.Size = new System.Drawing.Size(50, 13);
-            this.label_ModFall_Graph.TabIndex = 126;
-            this.label_ModFall_Graph.Text = "NA";
-            this.label_ModFall_Graph.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            // 
-            // label_ModRise_Graph
-            // 
-            this.label_ModRise_Graph.Location = new System.Drawing.Point(93, 264);
-            this.label_ModRise_Graph.Name = "label_ModRise_Graph";
-            this.label_ModRise_Graph.Size = new System.Drawing.Size(50, 13);
-            this.label_ModRise_Graph.TabIndex = 125;
-            this.label_ModRise_Graph.Text = "NA";
-            this.label_ModRise_Graph.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            // 
-            // label_ModLow_Graph
-            // 
-            this.label_ModLow_Graph.Location = new System.Drawing.Point(377, 264);
-            this.label_ModLow_Graph.Name = "label_ModLow_Graph";
-            this.label_ModLow_Graph.Size = new System.Drawing.Size(50, 13);
-            this.label_ModLow_Graph.TabIndex = 124;
-            this.label_ModLow_Graph.Text = "NA";
-            this.label_ModLow_Graph.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            // 
-            // label_CurrentHigh_Graph
-            // 
-            this.label_CurrentHigh_Graph.Location = new System.Drawing.Point(16, 90);
-            this.label_CurrentHigh_Graph.Name = "label_CurrentHigh_Graph";
-            this.label_CurrentHigh_Graph.Size = new System.Drawing.Size(35, 13);
-            this.label_CurrentHigh_Graph.TabIndex = 123;
-            this.label_CurrentHigh_Graph.Text = "NA";
-            this.label_CurrentHigh_Graph.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label_CurrentLow_Graph
-            // 
-            this.label_CurrentLow_Graph.Location = new System.Drawing.Point(16, 201);
-            this.label_CurrentLow_Graph.Name = "label_CurrentLow_Graph";
-            this.label_CurrentLow_Graph.Size = new System.Drawing.Size(35, 13);
-            this.label_CurrentLow_Graph.TabIndex = 122;
-            this.label_CurrentLow_Graph.Text = "NA";
-            this.label_CurrentLow_Graph.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label_ModHigh_Graph
-            // 
-            this.label_ModHigh_Graph.Location = new System.Drawing.Point(190, 264);
-            this.label_ModHigh_Graph.Name = "label_ModHigh_Graph";
-            this.label_ModHigh_Graph.Size = new System.Drawing.Size(50, 13);
-            this.label_ModHigh_Graph.TabIndex = 119;
-            this.label_ModHigh_Graph.Text = "NA";
-            this.label_ModHigh_Graph.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            // 
-            // pictureBox_Modulation
-            // 
-            this.pictureBox_Modulation.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox_Modulation.Image")));
-            this.pictureBox_Modulation.InitialImage = ((System.Drawing.Image)(resources.GetObject("pictureBox_Modulation.InitialImage")));
-            this.pictureBox_Modulation.Location = new System.Drawing.Point(25, 16);
-            this.pictureBox_Modulation.Name = "pictureBox_Modulation";
-            this.pictureBox_Modulation.Size = new System.Drawing.Size(533, 261);
-            this.pictureBox_Modulation.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
-            this.pictureBox_Modulation.TabIndex = 113;
-            this.pictureBox_Modulation.TabStop = false;
-            this.pictureBox_Modulation.EnabledChanged += new System.EventHandler(this.pictureBox_Modulation_EnabledChanged);
-            this.pictureBox_Modulation.Click += new System.EventHandler(this.pictureBox2_Click);
-            // 
-            // groupBox_ModGen
-            // 
-            this.groupBox_ModGen.Controls.Add(this.label57);
-            this.groupBox_ModGen.Controls.Add(this.label_GenSync);
-            this.groupBox_ModGen.Controls.Add(this.comboBox_GenSync);
-            this.groupBox_ModGen.Controls.Add(this.label21);
-            this.groupBox_ModGen.Controls.Add(this.label81);
-            this.groupBox_ModGen.Controls.Add(this.label76);
-            this.groupBox_ModGen.Controls.Add(this.label82);
-            this.groupBox_ModGen.Controls.Add(this.label83);
-            this.groupBox_ModGen.Controls.Add(this.label85);
-            this.groupBox_ModGen.Controls.Add(this.label86);
-            this.groupBox_ModGen.Controls.Add(this.label88);
-            this.groupBox_ModGen.Controls.Add(this.textBox_CurrentCW);
-            this.groupBox_ModGen.Controls.Add(this.label_CurrentCW);
-            this.groupBox_ModGen.Controls.Add(this.label_Current_Source);
-            this.groupBox_ModGen.Controls.Add(this.comboBox_Current_Source);
-            this.groupBox_ModGen.Controls.Add(this.textBox_ModFall);
-            this.groupBox_ModGen.Controls.Add(this.label89);
-            this.groupBox_ModGen.Controls.Add(this.label90);
-            this.groupBox_ModGen.Controls.Add(this.textBox_ModRise);
-            this.groupBox_ModGen.Controls.Add(this.textBox_CurrentLow);
-            this.groupBox_ModGen.Controls.Add(this.label_ModFall);
-            this.groupBox_ModGen.Controls.Add(this.label_ModRise);
-            this.groupBox_ModGen.Controls.Add(this.textBox_CurrentHigh);
-            this.groupBox_ModGen.Controls.Add(this.textBox_ModHigh);
-            this.groupBox_ModGen.Controls.Add(this.label_CurrentLow);
-            this.groupBox_ModGen.Controls.Add(this.label_ModHigh);
-            this.groupBox_ModGen.Controls.Add(this.label_CurrentHigh);
-            this.groupBox_ModGen.Controls.Add(this.textBox_ModLow);
-            this.groupBox_ModGen.Controls.Add(this.label_ModLow);
-            this.groupBox_ModGen.Location = new System.Drawing.Point(608, 3);
-            this.groupBox_ModGen.Name = "groupBox_ModGen";
-            this.groupBox_ModGen.Size = new System.Drawing.Size(296, 266);
-            this.groupBox_ModGen.TabIndex = 1;
-            this.groupBox_ModGen.TabStop = false;
-            this.groupBox_ModGen.Text = "Current Settings";
-            // 
-            // label57
-            // 
-            this.label57.Location = new System.Drawing.Point(8, 240);
-            this.label57.Name = "label57";
-            this.label57.Size = new System.Drawing.Size(90, 20);
-            this.label57.TabIndex = 97;
-            this.label57.Text = "Generator Trigger";
-            this.label57.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // label_GenSync
-            // 
-            this.label_GenSync.Location = new System.Drawing.Point(104, 240);
-            this.label_GenSync.Name = "label_GenSync";
-            this.label_GenSync.Size = new System.Drawing.Size(90, 20);
-            this.label_GenSync.TabIndex = 98;
-            this.label_GenSync.Text = "?";
-            this.label_GenSync.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // comboBox_GenSync
-            // 
-            this.comboBox_GenSync.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBox_GenSync.FormattingEnabled = true;
-            this.comboBox_GenSync.Items.AddRange(new object[] {
-            "",
-            "OFF",
-            "HW Pin"});
-            this.comboBox_GenSync.Location = new System.Drawing.Point(200, 240);
-            this.comboBox_GenSync.Name = "comboBox_GenSync";
-            this.comboBox_GenSync.Size = new System.Drawing.Size(90, 21);
-            this.comboBox_GenSync.TabIndex = 96;
-            // 
-            // label21
-            // 
-            this.label21.Location = new System.Drawing.Point(8, 58);
-            this.label21.Name = "label21";
-            this.label21.Size = new System.Drawing.Size(90, 20);
-            this.label21.TabIndex = 94;
-            this.label21.Text = "Current CW [A]";
-            this.label21.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // label81
-            // 
-            this.label81.Location = new System.Drawing.Point(8, 136);
-            this.label81.Name = "label81";
-            this.label81.Size = new System.Drawing.Size(90, 20);
-            this.label81.TabIndex = 88;
-            this.label81.Text = "High Time [us]";
-            this.label81.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // label76
-            // 
-            this.label76.Location = new System.Drawing.Point(8, 32);
-            this.label76.Name = "label76";
-            this.label76.Size = new System.Drawing.Size(90, 20);
-            this.label76.TabIndex = 91;
-            this.label76.Text = "Input Source";
-            this.label76.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // label82
-            // 
-            this.label82.Location = new System.Drawing.Point(8, 162);
-            this.label82.Name = "label82";
-            this.label82.Size = new System.Drawing.Size(90, 20);
-            this.label82.TabIndex = 88;
-            this.label82.Text = "Low Time [us]";
-            this.label82.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // label83
-            // 
-            this.label83.Location = new System.Drawing.Point(8, 84);
-            this.label83.Name = "label83";
-            this.label83.Size = new System.Drawing.Size(90, 20);
-            this.label83.TabIndex = 88;
-            this.label83.Text = "Current High [A]";
-            this.label83.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // label85
-            // 
-            this.label85.Location = new System.Drawing.Point(8, 214);
-            this.label85.Name = "label85";
-            this.label85.Size = new System.Drawing.Size(90, 20);
-            this.label85.TabIndex = 88;
-            this.label85.Text = "Fall Time [us]";
-            this.label85.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // label86
-            // 
-            this.label86.Location = new System.Drawing.Point(8, 110);
-            this.label86.Name = "label86";
-            this.label86.Size = new System.Drawing.Size(90, 20);
-            this.label86.TabIndex = 88;
-            this.label86.Text = "Current Low [A]";
-            this.label86.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // label88
-            // 
-            this.label88.Location = new System.Drawing.Point(8, 188);
-            this.label88.Name = "label88";
-            this.label88.Size = new System.Drawing.Size(90, 20);
-            this.label88.TabIndex = 88;
-            this.label88.Text = "Rise Time [us]";
-            this.label88.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // textBox_CurrentCW
-            // 
-            this.textBox_CurrentCW.Location = new System.Drawing.Point(200, 58);
-            this.textBox_CurrentCW.Name = "textBox_CurrentCW";
-            this.textBox_CurrentCW.Size = new System.Drawing.Size(90, 20);
-            this.textBox_CurrentCW.TabIndex = 2;
-            // 
-            // label_CurrentCW
-            // 
-            this.label_CurrentCW.Location = new System.Drawing.Point(104, 58);
-            this.label_CurrentCW.Name = "label_CurrentCW";
-            this.label_CurrentCW.Size = new System.Drawing.Size(90, 20);
-            this.label_CurrentCW.TabIndex = 95;
-            this.label_CurrentCW.Text = "?";
-            this.label_CurrentCW.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // label_Current_Source
-            // 
-            this.label_Current_Source.Location = new System.Drawing.Point(104, 32);
-            this.label_Current_Source.Name = "label_Current_Source";
-            this.label_Current_Source.Size = new System.Drawing.Size(90, 20);
-            this.label_Current_Source.TabIndex = 92;
-            this.label_Current_Source.Text = "?";
-            this.label_Current_Source.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.label_Current_Source.TextChanged += new System.EventHandler(this.label_Current_Source_TextChanged);
-            // 
-            // comboBox_Current_Source
-            // 
-            this.comboBox_Current_Source.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBox_Current_Source.FormattingEnabled = true;
-            this.comboBox_Current_Source.Items.AddRange(new object[] {
-            "",
-            "Int. Generator",
-            "CW",
-            "Data Interfaces",
-            "HW Pin",
-            "LPC",
-            "Lookup Table"});
-            this.comboBox_Current_Source.Location = new System.Drawing.Point(200, 32);
-            this.comboBox_Current_Source.Name = "comboBox_Current_Source";
-            this.comboBox_Current_Source.Size = new System.Drawing.Size(90, 21);
-            this.comboBox_Current_Source.TabIndex = 1;
-            // 
-            // textBox_ModFall
-            // 
-            this.textBox_ModFall.Location = new System.Drawing.Point(200, 214);
-            this.textBox_ModFall.Name = "textBox_ModFall";
-            this.textBox_ModFall.Size = new System.Drawing.Size(90, 20);
-            this.textBox_ModFall.TabIndex = 8;
-            // 
-            // label89
-            // 
-            this.label89.Location = new System.Drawing.Point(104, 16);
-            this.label89.Name = "label89";
-            this.label89.Size = new System.Drawing.Size(90, 13);
-            this.label89.TabIndex = 86;
-            this.label89.Text = "Actual";
-            this.label89.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label90
-            // 
-            this.label90.Location = new System.Drawing.Point(200, 16);
-            this.label90.Name = "label90";
-            this.label90.Size = new System.Drawing.Size(90, 13);
-            this.label90.TabIndex = 86;
-            this.label90.Text = "New";
-            this.label90.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            // 
-            // textBox_ModRise
-            // 
-            this.textBox_ModRise.Location = new System.Drawing.Point(200, 188);
-            this.textBox_ModRise.Name = "textBox_ModRise";
-            this.textBox_ModRise.Size = new System.Drawing.Size(90, 20);
-            this.textBox_ModRise.TabIndex = 7;
-            // 
-            // textBox_CurrentLow
-            // 
-            this.textBox_CurrentLow.Location = new System.Drawing.Point(200, 110);
-            this.textBox_CurrentLow.Name = "textBox_CurrentLow";
-            this.textBox_CurrentLow.Size = new System.Drawing.Size(90, 20);
-            this.textBox_CurrentLow.TabIndex = 4;
-            // 
-            // label_ModFall
-            // 
-            this.label_ModFall.Location = new System.Drawing.Point(104, 214);
-            this.label_ModFall.Name = "label_ModFall";
-            this.label_ModFall.Size = new System.Drawing.Size(90, 20);
-            this.label_ModFall.TabIndex = 89;
-            this.label_ModFall.Text = "?";
-            this.label_ModFall.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // label_ModRise
-            // 
-            this.label_ModRise.Location = new System.Drawing.Point(104, 188);
-            this.label_ModRise.Name = "label_ModRise";
-            this.label_ModRise.Size = new System.Drawing.Size(90, 20);
-            this.label_ModRise.TabIndex = 89;
-            this.label_ModRise.Text = "?";
-            this.label_ModRise.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // textBox_CurrentHigh
-            // 
-            this.textBox_CurrentHigh.Location = new System.Drawing.Point(200, 84);
-            this.textBox_CurrentHigh.Name = "textBox_CurrentHigh";
-            this.textBox_CurrentHigh.Size = new System.Drawing.Size(90, 20);
-            this.textBox_CurrentHigh.TabIndex = 3;
-            // 
-            // textBox_ModHigh
-            // 
-            this.textBox_ModHigh.Location = new System.Drawing.Point(200, 136);
-            this.textBox_ModHigh.Name = "textBox_ModHigh";
-            this.textBox_ModHigh.Size = new System.Drawing.Size(90, 20);
-            this.textBox_ModHigh.TabIndex = 5;
-            // 
-            // label_CurrentLow
-            // 
-            this.label_CurrentLow.Location = new System.Drawing.Point(104, 110);
-            this.label_CurrentLow.Name = "label_CurrentLow";
-            this.label_CurrentLow.Size = new System.Drawing.Size(90, 20);
-            this.label_CurrentLow.TabIndex = 89;
-            this.label_CurrentLow.Text = "?";
-            this.label_CurrentLow.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // label_ModHigh
-            // 
-            this.label_ModHigh.Location = new System.Drawing.Point(104, 136);
-            this.label_ModHigh.Name = "label_ModHigh";
-            this.label_ModHigh.Size = new System.Drawing.Size(90, 20);
-            this.label_ModHigh.TabIndex = 89;
-            this.label_ModHigh.Text = "?";
-            this.label_ModHigh.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // label_CurrentHigh
-            // 
-            this.label_CurrentHigh.Location = new System.Drawing.Point(104, 84);
-            this.label_CurrentHigh.Name = "label_CurrentHigh";
-            this.label_CurrentHigh.Size = new System.Drawing.Size(90, 20);
-            this.label_CurrentHigh.TabIndex = 89;
-            this.label_CurrentHigh.Text = "?";
-            this.label_CurrentHigh.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // textBox_ModLow
-            // 
-            this.textBox_ModLow.Location = new System.Drawing.Point(200, 162);
-            this.textBox_ModLow.Name = "textBox_ModLow";
-            this.textBox_ModLow.Size = new System.Drawing.Size(90, 20);
-            this.textBox_ModLow.TabIndex = 6;
-            // 
-            // label_ModLow
-            // 
-            this.label_ModLow.Location = new System.Drawing.Point(104, 162);
-            this.label_ModLow.Name = "label_ModLow";
-            this.label_ModLow.Size = new System.Drawing.Size(90, 20);
-            this.label_ModLow.TabIndex = 89;
-            this.label_ModLow.Text = "?";
-            this.label_ModLow.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // groupBox_PulseGen
-            // 
-            this.groupBox_PulseGen.Controls.Add(this.label55);
-            this.groupBox_PulseGen.Controls.Add(this.label56);
-            this.groupBox_PulseGen.Controls.Add(this.label60);
-            this.groupBox_PulseGen.Controls.Add(this.button_Pulse);
-            this.groupBox_PulseGen.Controls.Add(this.label65);
-            this.groupBox_PulseGen.Controls.Add(this.label_Pulse_Source);
-            this.groupBox_PulseGen.Controls.Add(this.label66);
-            this.groupBox_PulseGen.Controls.Add(this.textBox_PulseHigh);
-            this.groupBox_PulseGen.Controls.Add(this.label_PulseHigh);
-            this.groupBox_PulseGen.Controls.Add(this.textBox_PulseLow);
-            this.groupBox_PulseGen.Controls.Add(this.comboBox_Pulse_Source);
-            this.groupBox_PulseGen.Controls.Add(this.label_PulseLow);
-            this.groupBox_PulseGen.Location = new System.Drawing.Point(608, 302);
-            this.groupBox_PulseGen.Name = "groupBox_PulseGen";
-            this.groupBox_PulseGen.Size = new System.Drawing.Size(296, 139);
-            this.groupBox_PulseGen.TabIndex = 2;
-            this.groupBox_PulseGen.TabStop = false;
-            this.groupBox_PulseGen.Text = "Pulse Settings";
-            // 
-            // label55
-            // 
-            this.label55.Location = new System.Drawing.Point(8, 58);
-            this.label55.Name = "label55";
-            this.label55.Size = new System.Drawing.Size(90, 20);
-            this.label55.TabIndex = 88;
-            this.label55.Text = "High Time [us]";
-            this.label55.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // label56
-            // 
-            this.label56.Location = new System.Drawing.Point(8, 84);
-            this.label56.Name = "label56";
-            this.label56.Size = new System.Drawing.Size(90, 20);
-            this.label56.TabIndex = 88;
-            this.label56.Text = "Low Time [us]";
-            this.label56.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // label60
-            // 
-            this.label60.Location = new System.Drawing.Point(8, 32);
-            this.label60.Name = "label60";
-            this.label60.Size = new System.Drawing.Size(90, 20);
-            this.label60.TabIndex = 85;
-            this.label60.Text = "Input Source";
-            this.label60.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // button_Pulse
-            // 
-            this.button_Pulse.Enabled = false;
-            this.button_Pulse.Location = new System.Drawing.Point(200, 110);
-            this.button_Pulse.Name = "button_Pulse";
-            this.button_Pulse.Size = new System.Drawing.Size(90, 23);
-            this.button_Pulse.TabIndex = 4;
-            this.button_Pulse.Text = "Pulse NA";
-            this.button_Pulse.Click += new System.EventHandler(this.button_Pulse_Click);
-            // 
-            // label65
-            // 
-            this.label65.Location = new System.Drawing.Point(113, 16);
-            this.label65.Name = "label65";
-            this.label65.Size = new System.Drawing.Size(79, 13);
-            this.label65.TabIndex = 86;
-            this.label65.Text = "Actual";
-            this.label65.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label_Pulse_Source
-            // 
-            this.label_Pulse_Source.Location = new System.Drawing.Point(104, 32);
-            this.label_Pulse_Source.Name = "label_Pulse_Source";
-            this.label_Pulse_Source.Size = new System.Drawing.Size(90, 20);
-            this.label_Pulse_Source.TabIndex = 86;
-            this.label_Pulse_Source.Text = "?";
-            this.label_Pulse_Source.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.label_Pulse_Source.TextChanged += new System.EventHandler(this.label_Pulse_Source_TextChanged);
-            // 
-            // label66
-            // 
-            this.label66.Location = new System.Drawing.Point(221, 16);
-            this.label66.Name = "label66";
-            this.label66.Size = new System.Drawing.Size(69, 13);
-            this.label66.TabIndex = 86;
-            this.label66.Text = "New";
-            this.label66.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            // 
-            // textBox_PulseHigh
-            // 
-            this.textBox_PulseHigh.Location = new System.Drawing.Point(200, 58);
-            this.textBox_PulseHigh.Name = "textBox_PulseHigh";
-            this.textBox_PulseHigh.Size = new System.Drawing.Size(90, 20);
-            this.textBox_PulseHigh.TabIndex = 2;
-            // 
-            // label_PulseHigh
-            // 
-            this.label_PulseHigh.Location = new System.Drawing.Point(104, 58);
-            this.label_PulseHigh.Name = "label_PulseHigh";
-            this.label_PulseHigh.Size = new System.Drawing.Size(90, 20);
-            this.label_PulseHigh.TabIndex = 89;
-            this.label_PulseHigh.Text = "?";
-            this.label_PulseHigh.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // textBox_PulseLow
-            // 
-            this.textBox_PulseLow.Location = new System.Drawing.Point(200, 84);
-            this.textBox_PulseLow.Name = "textBox_PulseLow";
-            this.textBox_PulseLow.Size = new System.Drawing.Size(90, 20);
-            this.textBox_PulseLow.TabIndex = 3;
-            // 
-            // comboBox_Pulse_Source
-            // 
-            this.comboBox_Pulse_Source.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBox_Pulse_Source.FormattingEnabled = true;
-            this.comboBox_Pulse_Source.Items.AddRange(new object[] {
-            "",
-            "OFF",
-            "Int. Generator",
-            "Data Interfaces",
-            "HW Pin"});
-            this.comboBox_Pulse_Source.Location = new System.Drawing.Point(200, 32);
-            this.comboBox_Pulse_Source.Name = "comboBox_Pulse_Source";
-            this.comboBox_Pulse_Source.Size = new System.Drawing.Size(90, 21);
-            this.comboBox_Pulse_Source.TabIndex = 1;
-            // 
-            // label_PulseLow
-            // 
-            this.label_PulseLow.Location = new System.Drawing.Point(104, 84);
-            this.label_PulseLow.Name = "label_PulseLow";
-            this.label_PulseLow.Size = new System.Drawing.Size(90, 20);
-            this.label_PulseLow.TabIndex = 89;
-            this.label_PulseLow.Text = "?";
-            this.label_PulseLow.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // tabPage_Light
-            // 
-            this.tabPage_Light.Controls.Add(this.groupBox25);
-            this.tabPage_Light.Controls.Add(this.groupBox23);
-            this.tabPage_Light.Controls.Add(this.groupBox22);
-            this.tabPage_Light.Controls.Add(this.groupBox_LightGraph);
-            this.tabPage_Light.Controls.Add(this.groupBox24);
-            this.tabPage_Light.Location = new System.Drawing.Point(4, 22);
-            this.tabPage_Light.Name = "tabPage_Light";
-            this.tabPage_Light.Size = new System.Drawing.Size(909, 600);
-            this.tabPage_Light.TabIndex = 8;
-            this.tabPage_Light.Text = "Laser Power Control";
-            this.tabPage_Light.UseVisualStyleBackColor = true;
-            // 
-            // groupBox25
-            // 
-            this.groupBox25.Controls.Add(this.label102);
-            this.groupBox25.Controls.Add(this.label104);
-            this.groupBox25.Controls.Add(this.label103);
-            this.groupBox25.Controls.Add(this.label_Light_ApV);
-            this.groupBox25.Controls.Add(this.textBox_Light_ApV);
-            this.groupBox25.Location = new System.Drawing.Point(608, 302);
-            this.groupBox25.Name = "groupBox25";
-            this.groupBox25.Size = new System.Drawing.Size(296, 58);
-            this.groupBox25.TabIndex = 4;
-            this.groupBox25.TabStop = false;
-            this.groupBox25.Text = "Laser Power (LP) Measurement Settings";
-            // 
-            // label102
-            // 
-            this.label102.Location = new System.Drawing.Point(136, 16);
-            this.label102.Name = "label102";
-            this.label102.Size = new System.Drawing.Size(79, 13);
-            this.label102.TabIndex = 86;
-            this.label102.Text = "Actual";
-            this.label102.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label104
-            // 
-            this.label104.Location = new System.Drawing.Point(221, 16);
-            this.label104.Name = "label104";
-            this.label104.Size = new System.Drawing.Size(69, 13);
-            this.label104.TabIndex = 86;
-            this.label104.Text = "New";
-            this.label104.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            // 
-            // label103
-            // 
-            this.label103.Location = new System.Drawing.Point(6, 32);
-            this.label103.Name = "label103";
-            this.label103.Size = new System.Drawing.Size(139, 20);
-            this.label103.TabIndex = 120;
-            this.label103.Text = "LP System Scale [A/W]";
-            this.label103.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // label_Light_ApV
-            // 
-            this.label_Light_ApV.Location = new System.Drawing.Point(136, 32);
-            this.label_Light_ApV.Name = "label_Light_ApV";
-            this.label_Light_ApV.Size = new System.Drawing.Size(79, 20);
-            this.label_Light_ApV.TabIndex = 121;
-            this.label_Light_ApV.Text = "?";
-            this.label_Light_ApV.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
-            // textBox_Light_ApV
-            // 
-            this.textBox_Light_ApV.Location = new System.Drawing.Point(221, 32);
-            this.textBox_Light_ApV.Name = "textBox_Light_ApV";
-            this.textBox_Light_ApV.Size = new System.Drawing.Size(69, 20);
-            this.textBox_Light_ApV.TabIndex = 2;
-            // 
-            // groupBox23
-            // 
-            this.groupBox23.Controls.Add(this.label105);
-            this.groupBox23.Controls.Add(this.label106);
-            this.groupBox23.Controls.Add(this.textBox_LimitCurrentRamp);
-            this.groupBox23.Controls.Add(this.textBox_LimitStartCurrent);
-            this.groupBox23.Controls.Add(this.label_LimitCurrentRamp);
-            this.groupBox23.Controls.Add(this.label_LimitStartCurrent);
-            this.groupBox23.Controls.Add(this.label130);
-            this.groupBox23.Controls.Add(this.label131);
-            this.groupBox23.Location = new System.Drawing.Point(306, 302);
-            this.groupBox23.Name = "groupBox23";
-            this.groupBox23.Size = new System.Drawing.Size(296, 84);
-            this.groupBox23.TabIndex = 2;
-            this.groupBox23.TabStop = false;
-        }
-    }
+	using System;
+	using System.ComponentModel;
+	using System.Drawing;
+	using System.Drawing.Drawing2D;
+	using System.IO.Ports;
+	using System.Security.Cryptography;
+	using System.Windows.Forms;
+
+	public partial class Form1 : System.Windows.Forms.Form
+	{
+		/// <summary>
+		/// Layout is suspended here, and the Part2 to Part6 calls continue the setup, so keep them
+		/// last.
+		/// </summary>
+		private void InitializeComponent()
+		{
+			this.components = new System.ComponentModel.Container();
+			this.timer_com = new System.Windows.Forms.Timer(this.components);
+			this.textBox_login = new System.Windows.Forms.TextBox();
+			this.panel_connect = new System.Windows.Forms.Panel();
+			this.button_login = new System.Windows.Forms.Button();
+			this.label_connect = new System.Windows.Forms.Label();
+			this.label_status = new System.Windows.Forms.Label();
+			this.button_ReadConfig = new System.Windows.Forms.Button();
+			this.button_WriteConfig = new System.Windows.Forms.Button();
+			this.label1 = new System.Windows.Forms.Label();
+			this.label_SYM1 = new System.Windows.Forms.Label();
+			this.label_M1V = new System.Windows.Forms.Label();
+			this.label6 = new System.Windows.Forms.Label();
+			this.label_SYM3 = new System.Windows.Forms.Label();
+			this.label4 = new System.Windows.Forms.Label();
+			this.label7 = new System.Windows.Forms.Label();
+			this.label_SYM2 = new System.Windows.Forms.Label();
+			this.label9 = new System.Windows.Forms.Label();
+			this.label_Temp = new System.Windows.Forms.Label();
+			this.label10 = new System.Windows.Forms.Label();
+			this.label_MPWR = new System.Windows.Forms.Label();
+			this.label14 = new System.Windows.Forms.Label();
+			this.label_M33V = new System.Windows.Forms.Label();
+			this.label16 = new System.Windows.Forms.Label();
+			this.label_MEDV = new System.Windows.Forms.Label();
+			this.label11 = new System.Windows.Forms.Label();
+			this.label_Error = new System.Windows.Forms.Label();
+			this.label30 = new System.Windows.Forms.Label();
+			this.label_FPGA_VER = new System.Windows.Forms.Label();
+			this.label15 = new System.Windows.Forms.Label();
+			this.label_TLD = new System.Windows.Forms.Label();
+			this.label_RES3_AD = new System.Windows.Forms.Label();
+			this.label28 = new System.Windows.Forms.Label();
+			this.tabControl1 = new System.Windows.Forms.TabControl();
+			this.tabPage_Monitor = new System.Windows.Forms.TabPage();
+			this.groupBox34 = new System.Windows.Forms.GroupBox();
+			this.label5 = new System.Windows.Forms.Label();
+			this.label97 = new System.Windows.Forms.Label();
+			this.label_VLD_Pulse = new System.Windows.Forms.Label();
+			this.label_CUR_CW = new System.Windows.Forms.Label();
+			this.label20 = new System.Windows.Forms.Label();
+			this.label_CUR_Act = new System.Windows.Forms.Label();
+			this.label8 = new System.Windows.Forms.Label();
+			this.label_VLD_Act = new System.Windows.Forms.Label();
+			this.label3 = new System.Windows.Forms.Label();
+			this.label_CUR_Pulse = new System.Windows.Forms.Label();
+			this.groupBox21 = new System.Windows.Forms.GroupBox();
+			this.label110 = new System.Windows.Forms.Label();
+			this.label_Laser_Current = new System.Windows.Forms.Label();
+			this.label117 = new System.Windows.Forms.Label();
+			this.label_PhotoDiode_Current = new System.Windows.Forms.Label();
+			this.pictureBox1 = new System.Windows.Forms.PictureBox();
+			this.groupBox_SystemDebugValues = new System.Windows.Forms.GroupBox();
+			this.label_UniqueId = new System.Windows.Forms.Label();
+			this.label192 = new System.Windows.Forms.Label();
+			this.label47 = new System.Windows.Forms.Label();
+			this.label187 = new System.Windows.Forms.Label();
+			this.label_PAR_SYSTICK_AVG_CYCLE = new System.Windows.Forms.Label();
+			this.label_PAR_SYSTICK_MAX_CYCLE = new System.Windows.Forms.Label();
+			this.groupBox5 = new System.Windows.Forms.GroupBox();
+			this.groupBox17 = new System.Windows.Forms.GroupBox();
+			this.label_ErrorDescription = new System.Windows.Forms.Label();
+			this.label49 = new System.Windows.Forms.Label();
+			this.label46 = new System.Windows.Forms.Label();
+			this.label_PAR_ERROR_PARAMETER = new System.Windows.Forms.Label();
+			this.label_PAR_ERROR_INSTANCE = new System.Windows.Forms.Label();
+			this.groupBox_MonitorDebug = new System.Windows.Forms.GroupBox();
+			this.label181 = new System.Windows.Forms.Label();
+			this.label_PAR_VOLTAGE_VDM = new System.Windows.Forms.Label();
+			this.label182 = new System.Windows.Forms.Label();
+			this.label_PAR_LD_ACT_U_INT = new System.Windows.Forms.Label();
+			this.label19 = new System.Windows.Forms.Label();
+			this.label_CUR_Int = new System.Windows.Forms.Label();
+			this.groupBox3 = new System.Windows.Forms.GroupBox();
+			this.label63 = new System.Windows.Forms.Label();
+			this.labelM_Device_Type = new System.Windows.Forms.Label();
+			this.label156 = new System.Windows.Forms.Label();
+			this.label155 = new System.Windows.Forms.Label();
+			this.label18 = new System.Windows.Forms.Label();
+			this.label2 = new System.Windows.Forms.Label();
+			this.labelM_PAR_VER_HW_SERNR = new System.Windows.Forms.Label();
+			this.labelM_PAR_VER_HW_VERSION = new System.Windows.Forms.Label();
+			this.label_uc_BuildNumber = new System.Windows.Forms.Label();
+			this.label_uc_Version = new System.Windows.Forms.Label();
+			this.groupBox2 = new System.Windows.Forms.GroupBox();
+			this.label196 = new System.Windows.Forms.Label();
+			this.label_VLD_Smart = new System.Windows.Forms.Label();
+			this.label194 = new System.Windows.Forms.Label();
+			this.label_CUR_Smart = new System.Windows.Forms.Label();
+			this.groupBox1 = new System.Windows.Forms.GroupBox();
+			this.groupBox_Moni_Power = new System.Windows.Forms.GroupBox();
+			this.tabPage_Operation = new System.Windows.Forms.TabPage();
+			this.groupBox36 = new System.Windows.Forms.GroupBox();
+			this.label193 = new System.Windows.Forms.Label();
+			this.comboBox_PAR_SIGGEN_SINGLESEQ = new System.Windows.Forms.ComboBox();
+			this.label_PAR_SIGGEN_SINGLESEQ = new System.Windows.Forms.Label();
+			this.groupBox19 = new System.Windows.Forms.GroupBox();
+			this.label62 = new System.Windows.Forms.Label();
+			this.label_Enable_Source = new System.Windows.Forms.Label();
+			this.button_Enable = new System.Windows.Forms.Button();
+			this.comboBox_Enable_Source = new System.Windows.Forms.ComboBox();
+			this.label58 = new System.Windows.Forms.Label();
+			this.label59 = new System.Windows.Forms.Label();
+			this.groupBox_PulseGraph = new System.Windows.Forms.GroupBox();
+			this.label_PulseLow_Graph = new System.Windows.Forms.Label();
+			this.label_PulseHigh_Graph = new System.Windows.Forms.Label();
+			this.pictureBox_Pulse = new System.Windows.Forms.PictureBox();
+			this.groupBox_CurrentGraph = new System.Windows.Forms.GroupBox();
+			this.label_ModFall_Graph = new System.Windows.Forms.Label();
+			this.label_ModRise_Graph = new System.Windows.Forms.Label();
+			this.label_ModLow_Graph = new System.Windows.Forms.Label();
+			this.label_CurrentHigh_Graph = new System.Windows.Forms.Label();
+			this.label_CurrentLow_Graph = new System.Windows.Forms.Label();
+			this.label_ModHigh_Graph = new System.Windows.Forms.Label();
+			this.pictureBox_Modulation = new System.Windows.Forms.PictureBox();
+			this.groupBox_ModGen = new System.Windows.Forms.GroupBox();
+			this.label57 = new System.Windows.Forms.Label();
+			this.label_GenSync = new System.Windows.Forms.Label();
+			this.comboBox_GenSync = new System.Windows.Forms.ComboBox();
+			this.label21 = new System.Windows.Forms.Label();
+			this.label81 = new System.Windows.Forms.Label();
+			this.label76 = new System.Windows.Forms.Label();
+			this.label82 = new System.Windows.Forms.Label();
+			this.label83 = new System.Windows.Forms.Label();
+			this.label85 = new System.Windows.Forms.Label();
+			this.label86 = new System.Windows.Forms.Label();
+			this.label88 = new System.Windows.Forms.Label();
+			this.textBox_CurrentCW = new System.Windows.Forms.TextBox();
+			this.label_CurrentCW = new System.Windows.Forms.Label();
+			this.label_Current_Source = new System.Windows.Forms.Label();
+			this.comboBox_Current_Source = new System.Windows.Forms.ComboBox();
+			this.textBox_ModFall = new System.Windows.Forms.TextBox();
+			this.label89 = new System.Windows.Forms.Label();
+			this.label90 = new System.Windows.Forms.Label();
+			this.textBox_ModRise = new System.Windows.Forms.TextBox();
+			this.textBox_CurrentLow = new System.Windows.Forms.TextBox();
+			this.label_ModFall = new System.Windows.Forms.Label();
+			this.label_ModRise = new System.Windows.Forms.Label();
+			this.textBox_CurrentHigh = new System.Windows.Forms.TextBox();
+			this.textBox_ModHigh = new System.Windows.Forms.TextBox();
+			this.label_CurrentLow = new System.Windows.Forms.Label();
+			this.label_ModHigh = new System.Windows.Forms.Label();
+			this.label_CurrentHigh = new System.Windows.Forms.Label();
+			this.textBox_ModLow = new System.Windows.Forms.TextBox();
+			this.label_ModLow = new System.Windows.Forms.Label();
+			this.groupBox_PulseGen = new System.Windows.Forms.GroupBox();
+			this.label55 = new System.Windows.Forms.Label();
+			this.label56 = new System.Windows.Forms.Label();
+			this.label60 = new System.Windows.Forms.Label();
+			this.button_Pulse = new System.Windows.Forms.Button();
+			this.label65 = new System.Windows.Forms.Label();
+			this.label_Pulse_Source = new System.Windows.Forms.Label();
+			this.label66 = new System.Windows.Forms.Label();
+			this.textBox_PulseHigh = new System.Windows.Forms.TextBox();
+			this.label_PulseHigh = new System.Windows.Forms.Label();
+			this.textBox_PulseLow = new System.Windows.Forms.TextBox();
+			this.comboBox_Pulse_Source = new System.Windows.Forms.ComboBox();
+			this.label_PulseLow = new System.Windows.Forms.Label();
+			this.tabPage_Light = new System.Windows.Forms.TabPage();
+			this.groupBox25 = new System.Windows.Forms.GroupBox();
+			this.label102 = new System.Windows.Forms.Label();
+			this.label104 = new System.Windows.Forms.Label();
+			this.label103 = new System.Windows.Forms.Label();
+			this.label_Light_ApV = new System.Windows.Forms.Label();
+			this.textBox_Light_ApV = new System.Windows.Forms.TextBox();
+			this.groupBox23 = new System.Windows.Forms.GroupBox();
+			this.label105 = new System.Windows.Forms.Label();
+			this.label106 = new System.Windows.Forms.Label();
+			this.textBox_LimitCurrentRamp = new System.Windows.Forms.TextBox();
+			this.textBox_LimitStartCurrent = new System.Windows.Forms.TextBox();
+			this.label_LimitCurrentRamp = new System.Windows.Forms.Label();
+			this.label_LimitStartCurrent = new System.Windows.Forms.Label();
+			this.label130 = new System.Windows.Forms.Label();
+			this.label131 = new System.Windows.Forms.Label();
+			this.groupBox22 = new System.Windows.Forms.GroupBox();
+			this.label114 = new System.Windows.Forms.Label();
+			this.textBox_SlopeLimit_L = new System.Windows.Forms.TextBox();
+			this.label_SlopeLimit_L = new System.Windows.Forms.Label();
+			this.label111 = new System.Windows.Forms.Label();
+			this.label112 = new System.Windows.Forms.Label();
+			this.label113 = new System.Windows.Forms.Label();
+			this.textBox_PID_Td_L = new System.Windows.Forms.TextBox();
+			this.textBox_PID_Ti_L = new System.Windows.Forms.TextBox();
+			this.textBox_PID_Kp_L = new System.Windows.Forms.TextBox();
+			this.label_PID_Td_L = new System.Windows.Forms.Label();
+			this.label_PID_Ti_L = new System.Windows.Forms.Label();
+			this.label_PID_Kp_L = new System.Windows.Forms.Label();
+			this.label118 = new System.Windows.Forms.Label();
+			this.label119 = new System.Windows.Forms.Label();
+			this.groupBox_LightGraph = new System.Windows.Forms.GroupBox();
+			this.label_LModFall_Graph = new System.Windows.Forms.Label();
+			this.label_LModRise_Graph = new System.Windows.Forms.Label();
+			this.label_LModLow_Graph = new System.Windows.Forms.Label();
+			this.label_LightHigh_Graph = new System.Windows.Forms.Label();
+			this.label_LightLow_Graph = new System.Windows.Forms.Label();
+			this.label_LModHigh_Graph = new System.Windows.Forms.Label();
+			this.pictureBox_Light = new System.Windows.Forms.PictureBox();
+			this.groupBox24 = new System.Windows.Forms.GroupBox();
+			this.label115 = new System.Windows.Forms.Label();
+			this.label116 = new System.Windows.Forms.Label();
+			this.label120 = new System.Windows.Forms.Label();
+			this.label121 = new System.Windows.Forms.Label();
+			this.label122 = new System.Windows.Forms.Label();
+			this.label123 = new System.Windows.Forms.Label();
+			this.label124 = new System.Windows.Forms.Label();
+			this.label125 = new System.Windows.Forms.Label();
+			this.textBox_LightCW = new System.Windows.Forms.TextBox();
+			this.label_LightCW = new System.Windows.Forms.Label();
+			this.label_LightSource = new System.Windows.Forms.Label();
+			this.comboBox_LightSource = new System.Windows.Forms.ComboBox();
+			this.textBox_LModFall = new System.Windows.Forms.TextBox();
+			this.label128 = new System.Windows.Forms.Label();
+			this.label129 = new System.Windows.Forms.Label();
+			this.textBox_LModRise = new System.Windows.Forms.TextBox();
+			this.textBox_LightLow = new System.Windows.Forms.TextBox();
+			this.label_LModFall = new System.Windows.Forms.Label();
+			this.label_LModRise = new System.Windows.Forms.Label();
+			this.textBox_LightHigh = new System.Windows.Forms.TextBox();
+			this.textBox_LModHigh = new System.Windows.Forms.TextBox();
+			this.label_LightLow = new System.Windows.Forms.Label();
+			this.label_LModHigh = new System.Windows.Forms.Label();
+			this.label_LightHigh = new System.Windows.Forms.Label();
+			this.textBox_LModLow = new System.Windows.Forms.TextBox();
+			this.label_LModLow = new System.Windows.Forms.Label();
+			this.tabPage_Graph = new System.Windows.Forms.TabPage();
+			this.label_Data_Acq_InProgess = new System.Windows.Forms.Label();
+			this.Chart = new System.Windows.Forms.DataVisualization.Charting.Chart();
+			this.groupBox29 = new System.Windows.Forms.GroupBox();
+			this.label169 = new System.Windows.Forms.Label();
+			this.label168 = new System.Windows.Forms.Label();
+			this.label167 = new System.Windows.Forms.Label();
+			this.label164 = new System.Windows.Forms.Label();
+			this.checkBox_EN_Filter = new System.Windows.Forms.CheckBox();
+			this.button_Chart_Offset_Set = new System.Windows.Forms.Button();
+			this.checkBox_Current = new System.Windows.Forms.CheckBox();
+			this.label163 = new System.Windows.Forms.Label();
+			this.label159 = new System.Windows.Forms.Label();
+			this.comboBox_TimeResolution = new System.Windows.Forms.ComboBox();
+			this.textBox_ZoomFactor = new System.Windows.Forms.TextBox();
+			this.textBox_TimeOffset = new System.Windows.Forms.TextBox();
+			this.label162 = new System.Windows.Forms.Label();
+			this.button_Chart_Zoom_Set = new System.Windows.Forms.Button();
+			this.label239 = new System.Windows.Forms.Label();
+			this.label238 = new System.Windows.Forms.Label();
+			this.checkBox_SingleShot = new System.Windows.Forms.CheckBox();
+			this.checkBox_AutoUpdate = new System.Windows.Forms.CheckBox();
+			this.checkBox_Light = new System.Windows.Forms.CheckBox();
+			this.groupBox28 = new System.Windows.Forms.GroupBox();
+			this.comboBox_Trigger = new System.Windows.Forms.ComboBox();
+			this.label160 = new System.Windows.Forms.Label();
+			this.label161 = new System.Windows.Forms.Label();
+			this.textBox_TimeBase = new System.Windows.Forms.TextBox();
+			this.label_Trigger = new System.Windows.Forms.Label();
+			this.label_TimeBase = new System.Windows.Forms.Label();
+			this.label165 = new System.Windows.Forms.Label();
+			this.label166 = new System.Windows.Forms.Label();
+			this.tabPage_Settings = new System.Windows.Forms.TabPage();
+			this.groupBox96 = new System.Windows.Forms.GroupBox();
+			this.label417 = new System.Windows.Forms.Label();
+			this.label_PAR_PBC_RES_FUNC8 = new System.Windows.Forms.Label();
+			this.comboBox_PAR_PBC_RES_FUNC8 = new System.Windows.Forms.ComboBox();
+			this.label415 = new System.Windows.Forms.Label();
+			this.label_PAR_PBC_RES_FUNC7 = new System.Windows.Forms.Label();
+			this.comboBox_PAR_PBC_RES_FUNC7 = new System.Windows.Forms.ComboBox();
+			this.label413 = new System.Windows.Forms.Label();
+			this.label_PAR_PBC_RES_FUNC6 = new System.Windows.Forms.Label();
+			this.comboBox_PAR_PBC_RES_FUNC6 = new System.Windows.Forms.ComboBox();
+			this.label410 = new System.Windows.Forms.Label();
+			this.label_PAR_PBC_RES_FUNC5 = new System.Windows.Forms.Label();
+			this.comboBox_PAR_PBC_RES_FUNC5 = new System.Windows.Forms.ComboBox();
+			this.label400 = new System.Windows.Forms.Label();
+			this.label_PAR_PBC_RES_FUNC4 = new System.Windows.Forms.Label();
+			this.comboBox_PAR_PBC_RES_FUNC4 = new System.Windows.Forms.ComboBox();
+			this.label398 = new System.Windows.Forms.Label();
+			this.label_PAR_PBC_RES_FUNC3 = new System.Windows.Forms.Label();
+			this.comboBox_PAR_PBC_RES_FUNC3 = new System.Windows.Forms.ComboBox();
+			this.label390 = new System.Windows.Forms.Label();
+			this.label_PAR_PBC_RES_FUNC2 = new System.Windows.Forms.Label();
+			this.comboBox_PAR_PBC_RES_FUNC2 = new System.Windows.Forms.ComboBox();
+			this.label397 = new System.Windows.Forms.Label();
+			this.label_PAR_PBC_RES_FUNC1 = new System.Windows.Forms.Label();
+			this.comboBox_PAR_PBC_RES_FUNC1 = new System.Windows.Forms.ComboBox();
+			this.label419 = new System.Windows.Forms.Label();
+			this.label420 = new System.Windows.Forms.Label();
+			this.groupBox18 = new System.Windows.Forms.GroupBox();
+			this.label78 = new System.Windows.Forms.Label();
+			this.label96 = new System.Windows.Forms.Label();
+			this.label43 = new System.Windows.Forms.Label();
+			this.textBox_PAR_RS485_1_ADDR = new System.Windows.Forms.TextBox();
+			this.label_PAR_RS485_1_ADDR = new System.Windows.Forms.Label();
+			this.label75 = new System.Windows.Forms.Label();
+			this.groupBox66 = new System.Windows.Forms.GroupBox();
+			this.label73 = new System.Windows.Forms.Label();
+			this.label74 = new System.Windows.Forms.Label();
+			this.label71 = new System.Windows.Forms.Label();
+			this.label72 = new System.Windows.Forms.Label();
+			this.label138 = new System.Windows.Forms.Label();
+			this.label68 = new System.Windows.Forms.Label();
+			this.label77 = new System.Windows.Forms.Label();
+			this.label87 = new System.Windows.Forms.Label();
+			this.label93 = new System.Windows.Forms.Label();
+			this.label94 = new System.Windows.Forms.Label();
+			this.label95 = new System.Windows.Forms.Label();
+			this.label299 = new System.Windows.Forms.Label();
+			this.label300 = new System.Windows.Forms.Label();
+			this.label301 = new System.Windows.Forms.Label();
+			this.label302 = new System.Windows.Forms.Label();
+			this.textBox_PAR_TLD_NTC_R3 = new System.Windows.Forms.TextBox();
+			this.label_PAR_TLD_NTC_R3 = new System.Windows.Forms.Label();
+			this.textBox_PAR_TLD_NTC_T3 = new System.Windows.Forms.TextBox();
+			this.label_PAR_TLD_NTC_T3 = new System.Windows.Forms.Label();
+			this.textBox_PAR_TLD_NTC_R2 = new System.Windows.Forms.TextBox();
+			this.label_PAR_TLD_NTC_R2 = new System.Windows.Forms.Label();
+			this.textBox_PAR_TLD_NTC_T2 = new System.Windows.Forms.TextBox();
+			this.label_PAR_TLD_NTC_T2 = new System.Windows.Forms.Label();
+			this.textBox_PAR_TLD_NTC_R1 = new System.Windows.Forms.TextBox();
+			this.label_PAR_TLD_NTC_R1 = new System.Windows.Forms.Label();
+			this.textBox_PAR_TLD_NTC_T1 = new System.Windows.Forms.TextBox();
+			this.label_PAR_TLD_NTC_T1 = new System.Windows.Forms.Label();
+			this.groupBox9 = new System.Windows.Forms.GroupBox();
+			this.label154 = new System.Windows.Forms.Label();
+			this.label153 = new System.Windows.Forms.Label();
+			this.textBox_PAR_TLD_TEMP_OVER = new System.Windows.Forms.TextBox();
+			this.textBox_PAR_TLD_TEMP_UNDER = new System.Windows.Forms.TextBox();
+			this.label91 = new System.Windows.Forms.Label();
+			this.label92 = new System.Windows.Forms.Label();
+			this.label_PAR_TLD_TEMP_UNDER = new System.Windows.Forms.Label();
+			this.label_PAR_TLD_TEMP_OVER = new System.Windows.Forms.Label();
+			this.groupBox6 = new System.Windows.Forms.GroupBox();
+			this.label54 = new System.Windows.Forms.Label();
+			this.textBox_Com_WatchDog = new System.Windows.Forms.TextBox();
+			this.label_Com_WatchDog = new System.Windows.Forms.Label();
+			this.label44 = new System.Windows.Forms.Label();
+			this.label50 = new System.Windows.Forms.Label();
+			this.groupBox12 = new System.Windows.Forms.GroupBox();
+			this.label37 = new System.Windows.Forms.Label();
+			this.label36 = new System.Windows.Forms.Label();
+			this.label33 = new System.Windows.Forms.Label();
+			this.textBox_PID_Td = new System.Windows.Forms.TextBox();
+			this.textBox_PID_Ti = new System.Windows.Forms.TextBox();
+			this.textBox_PID_Kp = new System.Windows.Forms.TextBox();
+			this.label_PID_Td = new System.Windows.Forms.Label();
+			this.label_PID_Ti = new System.Windows.Forms.Label();
+			this.label_PID_Kp = new System.Windows.Forms.Label();
+			this.label31 = new System.Windows.Forms.Label();
+			this.label32 = new System.Windows.Forms.Label();
+			this.groupBox8 = new System.Windows.Forms.GroupBox();
+			this.label67 = new System.Windows.Forms.Label();
+			this.label45 = new System.Windows.Forms.Label();
+			this.label42 = new System.Windows.Forms.Label();
+			this.label29 = new System.Windows.Forms.Label();
+			this.textBox_CURRENT_MIN = new System.Windows.Forms.TextBox();
+			this.label_CURRENT_MIN = new System.Windows.Forms.Label();
+			this.textBox_SlopeLimit = new System.Windows.Forms.TextBox();
+			this.textBox_PAR_MAX_CURRENT_ERROR = new System.Windows.Forms.TextBox();
+			this.textBox_CURRENT_LIMIT = new System.Windows.Forms.TextBox();
+			this.label_PAR_MAX_CURRENT_ERROR = new System.Windows.Forms.Label();
+			this.label_SlopeLimit = new System.Windows.Forms.Label();
+			this.label_CURRENT_LIMIT = new System.Windows.Forms.Label();
+			this.label26 = new System.Windows.Forms.Label();
+			this.label27 = new System.Windows.Forms.Label();
+			this.groupBox7 = new System.Windows.Forms.GroupBox();
+			this.label25 = new System.Windows.Forms.Label();
+			this.textBox_ANALOG_INT_FACTOR = new System.Windows.Forms.TextBox();
+			this.label_ANALOG_INT_FACTOR = new System.Windows.Forms.Label();
+			this.label23 = new System.Windows.Forms.Label();
+			this.label24 = new System.Windows.Forms.Label();
+			this.groupBox13 = new System.Windows.Forms.GroupBox();
+			this.label48 = new System.Windows.Forms.Label();
+			this.label38 = new System.Windows.Forms.Label();
+			this.textBox_PAR_RS485_1_RPL_DELAY = new System.Windows.Forms.TextBox();
+			this.label_PAR_RS485_1_RPL_DELAY = new System.Windows.Forms.Label();
+			this.textBox_RS485_CH1_BaudRate = new System.Windows.Forms.TextBox();
+			this.label_RS485_CH1_BaudRate = new System.Windows.Forms.Label();
+			this.label34 = new System.Windows.Forms.Label();
+			this.label35 = new System.Windows.Forms.Label();
+			this.tabPage_Maintenance = new System.Windows.Forms.TabPage();
+			this.groupBox93 = new System.Windows.Forms.GroupBox();
+			this.label384 = new System.Windows.Forms.Label();
+			this.textBox_Send_mepar_FileString = new System.Windows.Forms.TextBox();
+			this.button_Send_mepar_String = new System.Windows.Forms.Button();
+			this.groupBox92 = new System.Windows.Forms.GroupBox();
+			this.label383 = new System.Windows.Forms.Label();
+			this.label382 = new System.Windows.Forms.Label();
+			this.button_create_meparFile = new System.Windows.Forms.Button();
+			this.groupBox91 = new System.Windows.Forms.GroupBox();
+			this.checkBox_Enable_SetAddress = new System.Windows.Forms.CheckBox();
+			this.button_SetAddress_Set = new System.Windows.Forms.Button();
+			this.label379 = new System.Windows.Forms.Label();
+			this.label381 = new System.Windows.Forms.Label();
+			this.label380 = new System.Windows.Forms.Label();
+			this.label377 = new System.Windows.Forms.Label();
+			this.textBox_SetAddress_DevType = new System.Windows.Forms.TextBox();
+			this.textBox_SetAddress_NewAddress = new System.Windows.Forms.TextBox();
+			this.textBox_SetAddress_Option = new System.Windows.Forms.TextBox();
+			this.textBox_SetAddress_SN = new System.Windows.Forms.TextBox();
+			this.groupBox81 = new System.Windows.Forms.GroupBox();
+			this.textBox_ApplicationArguments = new System.Windows.Forms.TextBox();
+			this.label176 = new System.Windows.Forms.Label();
+			this.label174 = new System.Windows.Forms.Label();
+			this.comboBox_ServiceSoftware_Connection = new System.Windows.Forms.ComboBox();
+			this.label175 = new System.Windows.Forms.Label();
+			this.label_ServiceSoftware_Connection = new System.Windows.Forms.Label();
+			this.label173 = new System.Windows.Forms.Label();
+			this.textBox_Ethernet_IP = new System.Windows.Forms.TextBox();
+			this.label_Ethernet_IP = new System.Windows.Forms.Label();
+			this.button_SetDeviceAddressForServiceCom = new System.Windows.Forms.Button();
+			this.label64 = new System.Windows.Forms.Label();
+			this.textBox_DeviceAddressForServiceCom = new System.Windows.Forms.TextBox();
+			this.label_DeviceAddressForServiceCom = new System.Windows.Forms.Label();
+			this.label355 = new System.Windows.Forms.Label();
+			this.label357 = new System.Windows.Forms.Label();
+			this.groupBox52 = new System.Windows.Forms.GroupBox();
+			this.progressBar_Bootloader = new System.Windows.Forms.ProgressBar();
+			this.button_LoadHex = new System.Windows.Forms.Button();
+			this.button_UpdateDevice = new System.Windows.Forms.Button();
+			this.groupBox_Jukajdfkjh = new System.Windows.Forms.GroupBox();
+			this.button_JumpToInternalBootloader = new System.Windows.Forms.Button();
+			this.tabPage_Expert = new System.Windows.Forms.TabPage();
+			this.tabControl2 = new System.Windows.Forms.TabControl();
+			this.tabPage1 = new System.Windows.Forms.TabPage();
+			this.groupBox16 = new System.Windows.Forms.GroupBox();
+			this.label80 = new System.Windows.Forms.Label();
+			this.label79 = new System.Windows.Forms.Label();
+			this.label84 = new System.Windows.Forms.Label();
+			this.label70 = new System.Windows.Forms.Label();
+			this.label_TLD_TEMP_Gain = new System.Windows.Forms.Label();
+			this.textBox_PAR_TLD_TOTEMP_RV = new System.Windows.Forms.TextBox();
+			this.textBox_TLD_TEMP_Gain = new System.Windows.Forms.TextBox();
+			this.label_PAR_TLD_TOTEMP_RV = new System.Windows.Forms.Label();
+			this.label_TLD_TEMP_Offset = new System.Windows.Forms.Label();
+			this.textBox_TLD_TEMP_Offset = new System.Windows.Forms.TextBox();
+			this.label100 = new System.Windows.Forms.Label();
+			this.label101 = new System.Windows.Forms.Label();
+			this.label69 = new System.Windows.Forms.Label();
+			this.textBox_PAR_TLD_ADCADJ_A0 = new System.Windows.Forms.TextBox();
+			this.label_PAR_TLD_ADCADJ_A0 = new System.Windows.Forms.Label();
+			this.textBox_PAR_TLD_ADCADJ_A1 = new System.Windows.Forms.TextBox();
+			this.label_PAR_TLD_ADCADJ_A1 = new System.Windows.Forms.Label();
+			this.checkBox_ImportExpertSettings = new System.Windows.Forms.CheckBox();
+			this.groupBox27 = new System.Windows.Forms.GroupBox();
+			this.button_CalcCurrentCorr = new System.Windows.Forms.Button();
+			this.textBox_CorrINomH = new System.Windows.Forms.TextBox();
+			this.textBox_CorrINomL = new System.Windows.Forms.TextBox();
+			this.label150 = new System.Windows.Forms.Label();
+			this.label143 = new System.Windows.Forms.Label();
+			this.label144 = new System.Windows.Forms.Label();
+			this.textBox_CorrIActH = new System.Windows.Forms.TextBox();
+			this.textBox_CorrIActL = new System.Windows.Forms.TextBox();
+			this.label145 = new System.Windows.Forms.Label();
+			this.label146 = new System.Windows.Forms.Label();
+			this.label132 = new System.Windows.Forms.Label();
+			this.label133 = new System.Windows.Forms.Label();
+			this.label134 = new System.Windows.Forms.Label();
+			this.label135 = new System.Windows.Forms.Label();
+			this.textBox_Current_ADJ_A1 = new System.Windows.Forms.TextBox();
+			this.textBox_Current_ADJ_A0 = new System.Windows.Forms.TextBox();
+			this.label139 = new System.Windows.Forms.Label();
+			this.label140 = new System.Windows.Forms.Label();
+			this.label_Current_ADJ_A0 = new System.Windows.Forms.Label();
+			this.label_Current_ADJ_A1 = new System.Windows.Forms.Label();
+			this.groupBox20 = new System.Windows.Forms.GroupBox();
+			this.label99 = new System.Windows.Forms.Label();
+			this.label107 = new System.Windows.Forms.Label();
+			this.label108 = new System.Windows.Forms.Label();
+			this.textBox_Light_Rs = new System.Windows.Forms.TextBox();
+			this.label_Light_Rs = new System.Windows.Forms.Label();
+			this.groupBox26 = new System.Windows.Forms.GroupBox();
+			this.button_CalcLightCorr = new System.Windows.Forms.Button();
+			this.textBox_CorrLNomH = new System.Windows.Forms.TextBox();
+			this.textBox_CorrLNomL = new System.Windows.Forms.TextBox();
+			this.label141 = new System.Windows.Forms.Label();
+			this.label142 = new System.Windows.Forms.Label();
+			this.label147 = new System.Windows.Forms.Label();
+			this.textBox_CorrLActH = new System.Windows.Forms.TextBox();
+			this.textBox_CorrLActL = new System.Windows.Forms.TextBox();
+			this.label148 = new System.Windows.Forms.Label();
+			this.label152 = new System.Windows.Forms.Label();
+			this.label157 = new System.Windows.Forms.Label();
+			this.label158 = new System.Windows.Forms.Label();
+			this.label98 = new System.Windows.Forms.Label();
+			this.label109 = new System.Windows.Forms.Label();
+			this.textBox_Light_ADJ_A1 = new System.Windows.Forms.TextBox();
+			this.textBox_Light_ADJ_A0 = new System.Windows.Forms.TextBox();
+			this.label126 = new System.Windows.Forms.Label();
+			this.label127 = new System.Windows.Forms.Label();
+			this.label_Light_ADJ_A0 = new System.Windows.Forms.Label();
+			this.label_Light_ADJ_A1 = new System.Windows.Forms.Label();
+			this.tabPage4 = new System.Windows.Forms.TabPage();
+			this.groupBox35 = new System.Windows.Forms.GroupBox();
+			this.label199 = new System.Windows.Forms.Label();
+			this.comboBox_PAR_LUT_WAVE_SELECT = new System.Windows.Forms.ComboBox();
+			this.label_PAR_LUT_WAVE_SELECT = new System.Windows.Forms.Label();
+			this.label201 = new System.Windows.Forms.Label();
+			this.label202 = new System.Windows.Forms.Label();
+			this.groupBox31 = new System.Windows.Forms.GroupBox();
+			this.label178 = new System.Windows.Forms.Label();
+			this.textBox_PAR_LUT_WAVE_INT4 = new System.Windows.Forms.TextBox();
+			this.label_PAR_LUT_WAVE_INT4 = new System.Windows.Forms.Label();
+			this.label188 = new System.Windows.Forms.Label();
+			this.label189 = new System.Windows.Forms.Label();
+			this.label191 = new System.Windows.Forms.Label();
+			this.textBox_PAR_LUT_WAVE_INT3 = new System.Windows.Forms.TextBox();
+			this.textBox_PAR_LUT_WAVE_INT2 = new System.Windows.Forms.TextBox();
+			this.textBox_PAR_LUT_WAVE_INT1 = new System.Windows.Forms.TextBox();
+			this.label_PAR_LUT_WAVE_INT3 = new System.Windows.Forms.Label();
+			this.label_PAR_LUT_WAVE_INT2 = new System.Windows.Forms.Label();
+			this.label_PAR_LUT_WAVE_INT1 = new System.Windows.Forms.Label();
+			this.label197 = new System.Windows.Forms.Label();
+			this.label198 = new System.Windows.Forms.Label();
+			this.groupBox85 = new System.Windows.Forms.GroupBox();
+			this.label_LUT_Download_Info = new System.Windows.Forms.Label();
+			this.progressBar_LUT_Download = new System.Windows.Forms.ProgressBar();
+			this.button_LUT_LoadCSVFile = new System.Windows.Forms.Button();
+			this.button_LUT_Download = new System.Windows.Forms.Button();
+			this.tabPage2 = new System.Windows.Forms.TabPage();
+			this.groupBox105 = new System.Windows.Forms.GroupBox();
+			this.label416 = new System.Windows.Forms.Label();
+			this.comboBox_PAR_FLASH_SAVE_OFF = new System.Windows.Forms.ComboBox();
+			this.label_PAR_FLASH_SAVE_OFF = new System.Windows.Forms.Label();
+			this.label436 = new System.Windows.Forms.Label();
+			this.label445 = new System.Windows.Forms.Label();
+			this.tabPage3 = new System.Windows.Forms.TabPage();
+			this.label185 = new System.Windows.Forms.Label();
+			this.groupBox33 = new System.Windows.Forms.GroupBox();
+			this.label190 = new System.Windows.Forms.Label();
+			this.label186 = new System.Windows.Forms.Label();
+			this.textBox_PAR_FSS_SLAVE_ID = new System.Windows.Forms.TextBox();
+			this.label_PAR_FSS_SLAVE_ID = new System.Windows.Forms.Label();
+			this.textBox_PAR_FSS_NROF_SLAVES = new System.Windows.Forms.TextBox();
+			this.label_PAR_FSS_NROF_SLAVES = new System.Windows.Forms.Label();
+			this.label184 = new System.Windows.Forms.Label();
+			this.comboBox_PAR_FSS_RS485CH = new System.Windows.Forms.ComboBox();
+			this.label_PAR_FSS_RS485CH = new System.Windows.Forms.Label();
+			this.label13 = new System.Windows.Forms.Label();
+			this.comboBox_PAR_FSS_LDD_TYPE = new System.Windows.Forms.ComboBox();
+			this.label_PAR_FSS_LDD_TYPE = new System.Windows.Forms.Label();
+			this.label180 = new System.Windows.Forms.Label();
+			this.label183 = new System.Windows.Forms.Label();
+			this.tabPage_Control = new System.Windows.Forms.TabPage();
+			this.groupBox10 = new System.Windows.Forms.GroupBox();
+			this.groupBox15 = new System.Windows.Forms.GroupBox();
+			this.textBox_HiComSpeed = new System.Windows.Forms.TextBox();
+			this.textBox_InitialComSpeed = new System.Windows.Forms.TextBox();
+			this.label328 = new System.Windows.Forms.Label();
+			this.label376 = new System.Windows.Forms.Label();
+			this.checkBox_DisableSericeCom = new System.Windows.Forms.CheckBox();
+			this.groupBox53 = new System.Windows.Forms.GroupBox();
+			this.button1 = new System.Windows.Forms.Button();
+			this.button_SetAsint32Param = new System.Windows.Forms.Button();
+			this.button_SetAsFloat32Param = new System.Windows.Forms.Button();
+			this.button_ParRead = new System.Windows.Forms.Button();
+			this.label234 = new System.Windows.Forms.Label();
+			this.label233 = new System.Windows.Forms.Label();
+			this.label221 = new System.Windows.Forms.Label();
+			this.textBox_ParValue = new System.Windows.Forms.TextBox();
+			this.textBox_ParInst = new System.Windows.Forms.TextBox();
+			this.textBox_PramID = new System.Windows.Forms.TextBox();
+			this.button_QueryVersionInfo = new System.Windows.Forms.Button();
+			this.groupBox11 = new System.Windows.Forms.GroupBox();
+			this.listBox_QueryResult = new System.Windows.Forms.ListBox();
+			this.button_QueryDeviceInformation = new System.Windows.Forms.Button();
+			this.tabPage_Debug = new System.Windows.Forms.TabPage();
+			this.groupBox14 = new System.Windows.Forms.GroupBox();
+			this.textBox_PAR_DEBUG_WRITE1 = new System.Windows.Forms.TextBox();
+			this.label_PAR_DEBUG_WRITE1 = new System.Windows.Forms.Label();
+			this.label39 = new System.Windows.Forms.Label();
+			this.label40 = new System.Windows.Forms.Label();
+			this.label41 = new System.Windows.Forms.Label();
+			this.listBox_Debug = new System.Windows.Forms.ListBox();
+			this.tabPage_ME = new System.Windows.Forms.TabPage();
+			this.groupBox30 = new System.Windows.Forms.GroupBox();
+			this.label177 = new System.Windows.Forms.Label();
+			this.textBox_OutputDerating = new System.Windows.Forms.TextBox();
+			this.label_OutputDerating = new System.Windows.Forms.Label();
+			this.label170 = new System.Windows.Forms.Label();
+			this.label171 = new System.Windows.Forms.Label();
+			this.label172 = new System.Windows.Forms.Label();
+			this.textBox_PAR_RACK_OUTPUT = new System.Windows.Forms.TextBox();
+			this.label_PAR_RACK_OUTPUT = new System.Windows.Forms.Label();
+			this.groupBox4 = new System.Windows.Forms.GroupBox();
+			this.label_PAR_HW_TEST_MODE = new System.Windows.Forms.Label();
+			this.label51 = new System.Windows.Forms.Label();
+			this.label52 = new System.Windows.Forms.Label();
+			this.label53 = new System.Windows.Forms.Label();
+			this.comboBox_PAR_HW_TEST_MODE = new System.Windows.Forms.ComboBox();
+			this.groupBox32 = new System.Windows.Forms.GroupBox();
+			this.label12 = new System.Windows.Forms.Label();
+			this.label_HVType = new System.Windows.Forms.Label();
+			this.comboBox_HVType = new System.Windows.Forms.ComboBox();
+			this.label22 = new System.Windows.Forms.Label();
+			this.label_MeasSystem = new System.Windows.Forms.Label();
+			this.comboBox_MeasSystem = new System.Windows.Forms.ComboBox();
+			this.label17 = new System.Windows.Forms.Label();
+			this.textBox_DeviceType = new System.Windows.Forms.TextBox();
+			this.label_DeviceType = new System.Windows.Forms.Label();
+			this.label136 = new System.Windows.Forms.Label();
+			this.label137 = new System.Windows.Forms.Label();
+			this.label149 = new System.Windows.Forms.Label();
+			this.label151 = new System.Windows.Forms.Label();
+			this.textBox_PAR_VER_HW_VERSION = new System.Windows.Forms.TextBox();
+			this.label_PAR_VER_HW_VERSION = new System.Windows.Forms.Label();
+			this.textBox_PAR_VER_HW_SERNR = new System.Windows.Forms.TextBox();
+			this.label_PAR_VER_HW_SERNR = new System.Windows.Forms.Label();
+			this.openFileDialog_Ini = new System.Windows.Forms.OpenFileDialog();
+			this.saveFileDialog_Ini = new System.Windows.Forms.SaveFileDialog();
+			this.button_ExportConfig = new System.Windows.Forms.Button();
+			this.button_ImportConfig = new System.Windows.Forms.Button();
+			this.button_Reset = new System.Windows.Forms.Button();
+			this.openFileDialog_hex = new System.Windows.Forms.OpenFileDialog();
+			this.label61 = new System.Windows.Forms.Label();
+			this.saveFileDialog_mepar = new System.Windows.Forms.SaveFileDialog();
+			this.label_BAR_Power = new System.Windows.Forms.Label();
+			this.label_BAR_Current = new System.Windows.Forms.Label();
+			this.label_BAR_Temperature = new System.Windows.Forms.Label();
+			this.label_DriverStatus = new System.Windows.Forms.Label();
+			this.label_BAR_Voltage = new System.Windows.Forms.Label();
+			this.label179 = new System.Windows.Forms.Label();
+			this.openFileDialog_LUT = new System.Windows.Forms.OpenFileDialog();
+			this.tabControl1.SuspendLayout();
+			this.tabPage_Monitor.SuspendLayout();
+			this.groupBox34.SuspendLayout();
+			this.groupBox21.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+			this.groupBox_SystemDebugValues.SuspendLayout();
+			this.groupBox5.SuspendLayout();
+			this.groupBox17.SuspendLayout();
+			this.groupBox_MonitorDebug.SuspendLayout();
+			this.groupBox3.SuspendLayout();
+			this.groupBox2.SuspendLayout();
+			this.groupBox1.SuspendLayout();
+			this.groupBox_Moni_Power.SuspendLayout();
+			this.tabPage_Operation.SuspendLayout();
+			this.groupBox36.SuspendLayout();
+			this.groupBox19.SuspendLayout();
+			this.groupBox_PulseGraph.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox_Pulse)).BeginInit();
+			this.groupBox_CurrentGraph.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox_Modulation)).BeginInit();
+			this.groupBox_ModGen.SuspendLayout();
+			this.groupBox_PulseGen.SuspendLayout();
+			this.tabPage_Light.SuspendLayout();
+			this.groupBox25.SuspendLayout();
+			this.groupBox23.SuspendLayout();
+			this.groupBox22.SuspendLayout();
+			this.groupBox_LightGraph.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.pictureBox_Light)).BeginInit();
+			this.groupBox24.SuspendLayout();
+			this.tabPage_Graph.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.Chart)).BeginInit();
+			this.groupBox29.SuspendLayout();
+			this.groupBox28.SuspendLayout();
+			this.tabPage_Settings.SuspendLayout();
+			this.groupBox96.SuspendLayout();
+			this.groupBox18.SuspendLayout();
+			this.groupBox66.SuspendLayout();
+			this.groupBox9.SuspendLayout();
+			this.groupBox6.SuspendLayout();
+			this.groupBox12.SuspendLayout();
+			this.groupBox8.SuspendLayout();
+			this.groupBox7.SuspendLayout();
+			this.groupBox13.SuspendLayout();
+			this.tabPage_Maintenance.SuspendLayout();
+			this.groupBox93.SuspendLayout();
+			this.groupBox92.SuspendLayout();
+			this.groupBox91.SuspendLayout();
+			this.groupBox81.SuspendLayout();
+			this.groupBox52.SuspendLayout();
+			this.groupBox_Jukajdfkjh.SuspendLayout();
+			this.tabPage_Expert.SuspendLayout();
+			this.tabControl2.SuspendLayout();
+			this.tabPage1.SuspendLayout();
+			this.groupBox16.SuspendLayout();
+			this.groupBox27.SuspendLayout();
+			this.groupBox20.SuspendLayout();
+			this.groupBox26.SuspendLayout();
+			this.tabPage4.SuspendLayout();
+			this.groupBox35.SuspendLayout();
+			this.groupBox31.SuspendLayout();
+			this.groupBox85.SuspendLayout();
+			this.tabPage2.SuspendLayout();
+			this.groupBox105.SuspendLayout();
+			this.tabPage3.SuspendLayout();
+			this.groupBox33.SuspendLayout();
+			this.tabPage_Control.SuspendLayout();
+			this.groupBox10.SuspendLayout();
+			this.groupBox15.SuspendLayout();
+			this.groupBox53.SuspendLayout();
+			this.groupBox11.SuspendLayout();
+			this.tabPage_Debug.SuspendLayout();
+			this.groupBox14.SuspendLayout();
+			this.tabPage_ME.SuspendLayout();
+			this.groupBox30.SuspendLayout();
+			this.groupBox4.SuspendLayout();
+			this.groupBox32.SuspendLayout();
+			base.SuspendLayout();
+			this.timer_com.Tick += new System.EventHandler(this.timer_com_Tick);
+			this.textBox_login.Location = new System.Drawing.Point(282, 665);
+			this.textBox_login.Name = "textBox_login";
+			this.textBox_login.PasswordChar = '*';
+			this.textBox_login.Size = new System.Drawing.Size(80, 20);
+			this.textBox_login.TabIndex = 105;
+			this.textBox_login.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_login_KeyDown);
+			this.panel_connect.BackColor = System.Drawing.Color.Red;
+			this.panel_connect.Location = new System.Drawing.Point(63, 660);
+			this.panel_connect.Name = "panel_connect";
+			this.panel_connect.Size = new System.Drawing.Size(24, 24);
+			this.panel_connect.TabIndex = 48;
+			this.button_login.Location = new System.Drawing.Point(368, 663);
+			this.button_login.Name = "button_login";
+			this.button_login.Size = new System.Drawing.Size(72, 24);
+			this.button_login.TabIndex = 106;
+			this.button_login.Text = "Login";
+			this.button_login.Click += new System.EventHandler(this.button_login_Click);
+			this.label_connect.Location = new System.Drawing.Point(7, 668);
+			this.label_connect.Name = "label_connect";
+			this.label_connect.Size = new System.Drawing.Size(56, 16);
+			this.label_connect.TabIndex = 49;
+			this.label_connect.Text = "Connect: ";
+			this.label_status.Location = new System.Drawing.Point(7, 641);
+			this.label_status.Name = "label_status";
+			this.label_status.Size = new System.Drawing.Size(635, 13);
+			this.label_status.TabIndex = 50;
+			this.button_ReadConfig.Enabled = false;
+			this.button_ReadConfig.Location = new System.Drawing.Point(833, 633);
+			this.button_ReadConfig.Name = "button_ReadConfig";
+			this.button_ReadConfig.Size = new System.Drawing.Size(80, 23);
+			this.button_ReadConfig.TabIndex = 100;
+			this.button_ReadConfig.Text = "Read Config";
+			this.button_ReadConfig.Click += new System.EventHandler(this.button_ReadConfig_Click);
+			this.button_WriteConfig.Enabled = false;
+			this.button_WriteConfig.Location = new System.Drawing.Point(833, 662);
+			this.button_WriteConfig.Name = "button_WriteConfig";
+			this.button_WriteConfig.Size = new System.Drawing.Size(80, 23);
+			this.button_WriteConfig.TabIndex = 101;
+			this.button_WriteConfig.Text = "Write Config";
+			this.button_WriteConfig.Click += new System.EventHandler(this.button_WriteConfig_Click);
+			this.label1.Location = new System.Drawing.Point(9, 16);
+			this.label1.Name = "label1";
+			this.label1.Size = new System.Drawing.Size(215, 13);
+			this.label1.TabIndex = 60;
+			this.label1.Text = "Buck Converter 1 Current [A]";
+			this.label1.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.label_SYM1.Location = new System.Drawing.Point(223, 16);
+			this.label_SYM1.Name = "label_SYM1";
+			this.label_SYM1.Size = new System.Drawing.Size(67, 13);
+			this.label_SYM1.TabIndex = 59;
+			this.label_SYM1.Text = "NA";
+			this.label_SYM1.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.label_M1V.Location = new System.Drawing.Point(223, 76);
+			this.label_M1V.Name = "label_M1V";
+			this.label_M1V.Size = new System.Drawing.Size(67, 13);
+			this.label_M1V.TabIndex = 63;
+			this.label_M1V.Text = "NA";
+			this.label_M1V.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.label6.Location = new System.Drawing.Point(9, 36);
+			this.label6.Name = "label6";
+			this.label6.Size = new System.Drawing.Size(215, 13);
+			this.label6.TabIndex = 62;
+			this.label6.Text = "Buck Converter 2 Current [A]";
+			this.label6.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.label_SYM3.Location = new System.Drawing.Point(223, 56);
+			this.label_SYM3.Name = "label_SYM3";
+			this.label_SYM3.Size = new System.Drawing.Size(67, 13);
+			this.label_SYM3.TabIndex = 61;
+			this.label_SYM3.Text = "NA";
+			this.label_SYM3.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.label4.Location = new System.Drawing.Point(9, 76);
+			this.label4.Name = "label4";
+			this.label4.Size = new System.Drawing.Size(215, 13);
+			this.label4.TabIndex = 64;
+			this.label4.Text = "1.2V Internal Supply [V]";
+			this.label4.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.label7.Location = new System.Drawing.Point(9, 56);
+			this.label7.Name = "label7";
+			this.label7.Size = new System.Drawing.Size(215, 13);
+			this.label7.TabIndex = 66;
+			this.label7.Text = "Buck Converter 3 Current [A]";
+			this.label7.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.label_SYM2.Location = new System.Drawing.Point(223, 36);
+			this.label_SYM2.Name = "label_SYM2";
+			this.label_SYM2.Size = new System.Drawing.Size(67, 13);
+			this.label_SYM2.TabIndex = 65;
+			this.label_SYM2.Text = "NA";
+			this.label_SYM2.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.label9.Location = new System.Drawing.Point(9, 76);
+			this.label9.Name = "label9";
+			this.label9.Size = new System.Drawing.Size(215, 13);
+			this.label9.TabIndex = 76;
+			this.label9.Text = "Base Plate Temperature [°C]";
+			this.label9.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.label_Temp.Location = new System.Drawing.Point(223, 76);
+			this.label_Temp.Name = "label_Temp";
+			this.label_Temp.Size = new System.Drawing.Size(67, 13);
+			this.label_Temp.TabIndex = 75;
+			this.label_Temp.Text = "NA";
+			this.label_Temp.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.label10.Location = new System.Drawing.Point(9, 16);
+			this.label10.Name = "label10";
+			this.label10.Size = new System.Drawing.Size(215, 13);
+			this.label10.TabIndex = 84;
+			this.label10.Text = "Driver Input Voltage [V]";
+			this.label10.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.label_MPWR.Location = new System.Drawing.Point(223, 16);
+			this.label_MPWR.Name = "label_MPWR";
+			this.label_MPWR.Size = new System.Drawing.Size(67, 13);
+			this.label_MPWR.TabIndex = 83;
+			this.label_MPWR.Text = "NA";
+			this.label_MPWR.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.label14.Location = new System.Drawing.Point(9, 56);
+			this.label14.Name = "label14";
+			this.label14.Size = new System.Drawing.Size(215, 13);
+			this.label14.TabIndex = 80;
+			this.label14.Text = "3.3V Internal Supply [V]";
+			this.label14.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.label_M33V.Location = new System.Drawing.Point(223, 56);
+			this.label_M33V.Name = "label_M33V";
+			this.label_M33V.Size = new System.Drawing.Size(67, 13);
+			this.label_M33V.TabIndex = 79;
+			this.label_M33V.Text = "NA";
+			this.label_M33V.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.label16.Location = new System.Drawing.Point(9, 36);
+			this.label16.Name = "label16";
+			this.label16.Size = new System.Drawing.Size(215, 13);
+			this.label16.TabIndex = 78;
+			this.label16.Text = "Medium Internal Supply [V]";
+			this.label16.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.label_MEDV.Location = new System.Drawing.Point(223, 36);
+			this.label_MEDV.Name = "label_MEDV";
+			this.label_MEDV.Size = new System.Drawing.Size(67, 13);
+			this.label_MEDV.TabIndex = 77;
+			this.label_MEDV.Text = "NA";
+			this.label_MEDV.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.label11.Location = new System.Drawing.Point(9, 16);
+			this.label11.Name = "label11";
+			this.label11.Size = new System.Drawing.Size(215, 13);
+			this.label11.TabIndex = 90;
+			this.label11.Text = "Error Number";
+			this.label11.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.label_Error.Location = new System.Drawing.Point(223, 16);
+			this.label_Error.Name = "label_Error";
+			this.label_Error.Size = new System.Drawing.Size(67, 13);
+			this.label_Error.TabIndex = 89;
+			this.label_Error.Text = "NA";
+			this.label_Error.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.label30.Location = new System.Drawing.Point(9, 116);
+			this.label30.Name = "label30";
+			this.label30.Size = new System.Drawing.Size(215, 13);
+			this.label30.TabIndex = 96;
+			this.label30.Text = "FPGA Version";
+			this.label30.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.label_FPGA_VER.Location = new System.Drawing.Point(223, 116);
+			this.label_FPGA_VER.Name = "label_FPGA_VER";
+			this.label_FPGA_VER.Size = new System.Drawing.Size(67, 13);
+			this.label_FPGA_VER.TabIndex = 95;
+			this.label_FPGA_VER.Text = "NA";
+			this.label_FPGA_VER.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.label15.Location = new System.Drawing.Point(9, 56);
+			this.label15.Name = "label15";
+			this.label15.Size = new System.Drawing.Size(215, 13);
+			this.label15.TabIndex = 100;
+			this.label15.Text = "Laser Diode Temperature [°C]";
+			this.label15.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.label_TLD.Location = new System.Drawing.Point(223, 56);
+			this.label_TLD.Name = "label_TLD";
+			this.label_TLD.Size = new System.Drawing.Size(67, 13);
+			this.label_TLD.TabIndex = 99;
+			this.label_TLD.Text = "NA";
+			this.label_TLD.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.label_RES3_AD.Location = new System.Drawing.Point(223, 36);
+			this.label_RES3_AD.Name = "label_RES3_AD";
+			this.label_RES3_AD.Size = new System.Drawing.Size(67, 13);
+			this.label_RES3_AD.TabIndex = 99;
+			this.label_RES3_AD.Text = "NA";
+			this.label_RES3_AD.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.label28.AutoSize = true;
+			this.label28.Location = new System.Drawing.Point(189, 36);
+			this.label28.Name = "label28";
+			this.label28.Size = new System.Drawing.Size(35, 13);
+			this.label28.TabIndex = 100;
+			this.label28.Text = "RES3";
+			this.tabControl1.Controls.Add(this.tabPage_Monitor);
+			this.tabControl1.Controls.Add(this.tabPage_Operation);
+			this.tabControl1.Controls.Add(this.tabPage_Light);
+			this.tabControl1.Controls.Add(this.tabPage_Graph);
+			this.tabControl1.Controls.Add(this.tabPage_Settings);
+			this.tabControl1.Controls.Add(this.tabPage_Maintenance);
+			this.tabControl1.Controls.Add(this.tabPage_Expert);
+			this.tabControl1.Controls.Add(this.tabPage_Control);
+			this.tabControl1.Controls.Add(this.tabPage_Debug);
+			this.tabControl1.Controls.Add(this.tabPage_ME);
+			this.tabControl1.Location = new System.Drawing.Point(2, 3);
+			this.tabControl1.Name = "tabControl1";
+			this.tabControl1.SelectedIndex = 0;
+			this.tabControl1.Size = new System.Drawing.Size(917, 626);
+			this.tabControl1.TabIndex = 0;
+			this.tabPage_Monitor.Controls.Add(this.groupBox34);
+			this.tabPage_Monitor.Controls.Add(this.groupBox21);
+			this.tabPage_Monitor.Controls.Add(this.pictureBox1);
+			this.tabPage_Monitor.Controls.Add(this.groupBox_SystemDebugValues);
+			this.tabPage_Monitor.Controls.Add(this.groupBox5);
+			this.tabPage_Monitor.Controls.Add(this.groupBox_MonitorDebug);
+			this.tabPage_Monitor.Controls.Add(this.groupBox3);
+			this.tabPage_Monitor.Controls.Add(this.groupBox2);
+			this.tabPage_Monitor.Controls.Add(this.groupBox1);
+			this.tabPage_Monitor.Controls.Add(this.groupBox_Moni_Power);
+			this.tabPage_Monitor.Location = new System.Drawing.Point(4, 22);
+			this.tabPage_Monitor.Name = "tabPage_Monitor";
+			this.tabPage_Monitor.Padding = new System.Windows.Forms.Padding(3);
+			this.tabPage_Monitor.Size = new System.Drawing.Size(909, 600);
+			this.tabPage_Monitor.TabIndex = 0;
+			this.tabPage_Monitor.Text = "Monitor";
+			this.tabPage_Monitor.UseVisualStyleBackColor = true;
+			this.tabPage_Monitor.Click += new System.EventHandler(this.tabPage_Monitor_Click);
+			this.groupBox34.Controls.Add(this.label5);
+			this.groupBox34.Controls.Add(this.label97);
+			this.groupBox34.Controls.Add(this.label_VLD_Pulse);
+			this.groupBox34.Controls.Add(this.label_CUR_CW);
+			this.groupBox34.Controls.Add(this.label20);
+			this.groupBox34.Controls.Add(this.label_CUR_Act);
+			this.groupBox34.Controls.Add(this.label8);
+			this.groupBox34.Controls.Add(this.label_VLD_Act);
+			this.groupBox34.Controls.Add(this.label3);
+			this.groupBox34.Controls.Add(this.label_CUR_Pulse);
+			this.groupBox34.Location = new System.Drawing.Point(6, 479);
+			this.groupBox34.Name = "groupBox34";
+			this.groupBox34.Size = new System.Drawing.Size(296, 115);
+			this.groupBox34.TabIndex = 115;
+			this.groupBox34.TabStop = false;
+			this.groupBox34.Text = "Laser Diode Values (Details)";
+			this.label5.Location = new System.Drawing.Point(9, 96);
+			this.label5.Name = "label5";
+			this.label5.Size = new System.Drawing.Size(215, 13);
+			this.label5.TabIndex = 116;
+			this.label5.Text = "Laser Diode Voltage Pulse [V]";
+			this.label5.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.label97.Location = new System.Drawing.Point(9, 16);
+			this.label97.Name = "label97";
+			this.label97.Size = new System.Drawing.Size(215, 13);
+			this.label97.TabIndex = 120;
+			this.label97.Text = "Laser Diode Current CW [A]";
+			this.label97.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.label_VLD_Pulse.Location = new System.Drawing.Point(223, 96);
+			this.label_VLD_Pulse.Name = "label_VLD_Pulse";
+			this.label_VLD_Pulse.Size = new System.Drawing.Size(67, 13);
+			this.label_VLD_Pulse.TabIndex = 115;
+			this.label_VLD_Pulse.Text = "NA";
+			this.label_VLD_Pulse.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.label_CUR_CW.Location = new System.Drawing.Point(223, 16);
+			this.label_CUR_CW.Name = "label_CUR_CW";
+			this.label_CUR_CW.Size = new System.Drawing.Size(67, 13);
+			this.label_CUR_CW.TabIndex = 119;
+			this.label_CUR_CW.Text = "NA";
+			this.label_CUR_CW.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.label20.Location = new System.Drawing.Point(9, 36);
+			this.label20.Name = "label20";
+			this.label20.Size = new System.Drawing.Size(215, 13);
+			this.label20.TabIndex = 114;
+			this.label20.Text = "Laser Diode Current Actual [A]";
+			this.label20.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.label_CUR_Act.Location = new System.Drawing.Point(223, 36);
+			this.label_CUR_Act.Name = "label_CUR_Act";
+			this.label_CUR_Act.Size = new System.Drawing.Size(67, 13);
+			this.label_CUR_Act.TabIndex = 113;
+			this.label_CUR_Act.Text = "NA";
+			this.label_CUR_Act.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.label8.Location = new System.Drawing.Point(9, 76);
+			this.label8.Name = "label8";
+			this.label8.Size = new System.Drawing.Size(215, 13);
+			this.label8.TabIndex = 118;
+			this.label8.Text = "Laser Diode Current Pulse [A]";
+			this.label8.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.label_VLD_Act.Location = new System.Drawing.Point(223, 56);
+			this.label_VLD_Act.Name = "label_VLD_Act";
+			this.label_VLD_Act.Size = new System.Drawing.Size(67, 13);
+			this.label_VLD_Act.TabIndex = 111;
+			this.label_VLD_Act.Text = "NA";
+			this.label_VLD_Act.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.label3.Location = new System.Drawing.Point(9, 56);
+			this.label3.Name = "label3";
+			this.label3.Size = new System.Drawing.Size(215, 13);
+			this.label3.TabIndex = 112;
+			this.label3.Text = "Laser Diode Voltage Actual [V]";
+			this.label3.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.label_CUR_Pulse.Location = new System.Drawing.Point(223, 76);
+			this.label_CUR_Pulse.Name = "label_CUR_Pulse";
+			this.label_CUR_Pulse.Size = new System.Drawing.Size(67, 13);
+			this.label_CUR_Pulse.TabIndex = 117;
+			this.label_CUR_Pulse.Text = "NA";
+			this.label_CUR_Pulse.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.groupBox21.Controls.Add(this.label110);
+			this.groupBox21.Controls.Add(this.label_Laser_Current);
+			this.groupBox21.Controls.Add(this.label117);
+			this.groupBox21.Controls.Add(this.label_PhotoDiode_Current);
+			this.groupBox21.Location = new System.Drawing.Point(6, 222);
+			this.groupBox21.Name = "groupBox21";
+			this.groupBox21.Size = new System.Drawing.Size(296, 55);
+			this.groupBox21.TabIndex = 113;
+			this.groupBox21.TabStop = false;
+			this.groupBox21.Text = "Laser Light Values";
+			this.label110.Location = new System.Drawing.Point(9, 36);
+			this.label110.Name = "label110";
+			this.label110.Size = new System.Drawing.Size(215, 13);
+			this.label110.TabIndex = 110;
+			this.label110.Text = "Laser Power [W]";
+			this.label110.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.label_Laser_Current.Location = new System.Drawing.Point(223, 36);
+			this.label_Laser_Current.Name = "label_Laser_Current";
+			this.label_Laser_Current.Size = new System.Drawing.Size(67, 13);
+
+			InitializeComponentPart2();
+			InitializeComponentPart3();
+			InitializeComponentPart4();
+			InitializeComponentPart5();
+			InitializeComponentPart6();
+		}
+	}
 }
