@@ -96,7 +96,7 @@ namespace Service_TEC_1089
                     this.AddUiHex(p + 3, (ushort)this.ChartRead);
                     this.AddUcHex(p + 7, (byte)n);
                 }
-                return this.ME_Query(0, (uint)tx.Length, p) && Module1.azi;
+                return this.ME_Query(0, (uint)tx.Length, p) && Module1.PortOpen;
             }
         }
 

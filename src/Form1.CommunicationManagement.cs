@@ -161,12 +161,12 @@ namespace Service_TEC_1089
         }
 
         /// <summary>
-        /// While Module1.azi is false, no frame is sent and the query is reported as successful.
+        /// While Module1.PortOpen is false, no frame is sent and the query is reported as successful.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         private unsafe bool BL_Query(byte adress, uint Length, byte* ucTx_Data)
         {
-            if (!Module1.azi)
+            if (!Module1.PortOpen)
             {
                 return true;
             }
@@ -181,12 +181,12 @@ namespace Service_TEC_1089
         private unsafe bool ME_Query(byte adress, uint Length, byte* ucTx_Data)
         {
             bool active = true;
-            if (!Module1.azi)
+            if (!Module1.PortOpen)
             {
                 return true;
             }
             // The address passed to Control_Query does not matter, because _Query replaces it with
-            // Module1.azc.
+            // Module1.DeviceAddress.
             if (this.checkBox_DisableSericeCom.Checked == active)
             {
                 return this.Control_Query(default(byte), Length, ucTx_Data);
@@ -195,12 +195,12 @@ namespace Service_TEC_1089
         }
 
         /// <summary>
-        /// Returns 1 without sending while Module1.azi is false, mirroring the query path.
+        /// Returns 1 without sending while Module1.PortOpen is false, mirroring the query path.
         /// </summary>
         private unsafe byte ME_Set(byte adress, uint Length, byte* ucTx_Data)
         {
             bool active = true;
-            if (!Module1.azi)
+            if (!Module1.PortOpen)
             {
                 return 1;
             }
@@ -214,7 +214,7 @@ namespace Service_TEC_1089
         [return: MarshalAs(UnmanagedType.U1)]
         private unsafe bool Service_Query(byte adress, uint Length, byte* ucTx_Data)
         {
-            if (!Module1.azi)
+            if (!Module1.PortOpen)
             {
                 return true;
             }
@@ -223,7 +223,7 @@ namespace Service_TEC_1089
 
         private unsafe byte Service_Set(byte adress, uint Length, byte* ucTx_Buffer)
         {
-            if (!Module1.azi)
+            if (!Module1.PortOpen)
             {
                 return 1;
             }
@@ -233,7 +233,7 @@ namespace Service_TEC_1089
         [return: MarshalAs(UnmanagedType.U1)]
         private unsafe bool Control_Query(byte adress, uint Length, byte* ucTx_Data)
         {
-            if (!Module1.azi)
+            if (!Module1.PortOpen)
             {
                 return true;
             }
@@ -242,7 +242,7 @@ namespace Service_TEC_1089
 
         private unsafe byte Control_Set(byte adress, uint ucLength, byte* ucTx_Buffer)
         {
-            if (!Module1.azi)
+            if (!Module1.PortOpen)
             {
                 return 1;
             }
@@ -250,18 +250,18 @@ namespace Service_TEC_1089
         }
 
         /// <summary>
-        /// Every query is sent to the address held in Module1.azc; the adress argument is
-        /// overwritten. Module1.axi selects Ethernet over FTDI USB.
+        /// Every query is sent to the address held in Module1.DeviceAddress; the adress argument is
+        /// overwritten. Module1.UseEthernet selects Ethernet over FTDI USB.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         private unsafe bool _Query(sbyte type, byte adress, uint Length, byte* ucTx_Data)
         {
-            if (!Module1.azi)
+            if (!Module1.PortOpen)
             {
                 return true;
             }
-            adress = (byte)Module1.azc;
-            if (Module1.axi)
+            adress = (byte)Module1.DeviceAddress;
+            if (Module1.UseEthernet)
             {
                 return this.ETH_Query(type, adress, Length, ucTx_Data);
             }
@@ -269,17 +269,17 @@ namespace Service_TEC_1089
         }
 
         /// <summary>
-        /// Same routing as _Query: the address comes from Module1.azc, and Module1.axi picks
-        /// Ethernet or FTDI.
+        /// Same routing as _Query: the address comes from Module1.DeviceAddress, and
+        /// Module1.UseEthernet picks Ethernet or FTDI.
         /// </summary>
         private unsafe byte _Set(sbyte type, byte adress, uint ucLength, byte* ucTx_Buffer)
         {
-            if (!Module1.azi)
+            if (!Module1.PortOpen)
             {
                 return 1;
             }
-            adress = (byte)Module1.azc;
-            if (Module1.axi)
+            adress = (byte)Module1.DeviceAddress;
+            if (Module1.UseEthernet)
             {
                 return this.ETH_Set(type, adress, ucLength, ucTx_Buffer);
             }
@@ -287,7 +287,7 @@ namespace Service_TEC_1089
         }
 
         /// <summary>
-        /// Bit 0 of Module1.awv marks Module1.awu as initialised, so the reset to 0 runs only once.
+        /// Bit 0 of Module1.awv marks Module1.DebugLineLength as initialised, so the reset to 0 runs only once.
         /// </summary>
         private void DebugComOut([MarshalAs(UnmanagedType.U1)] byte @in)
         {
@@ -297,7 +297,7 @@ namespace Service_TEC_1089
                 bool initialized = false;
                 try
                 {
-                    Module1.awu = 0;
+                    Module1.DebugLineLength = 0;
                     initialized = true;
                 }
                 finally
@@ -310,31 +310,31 @@ namespace Service_TEC_1089
                     }
                 }
             }
-            // Module1.awu counts the characters of the line being collected.
+            // Module1.DebugLineLength counts the characters of the line being collected.
             if (this.tabControl1.SelectedTab == this.tabPage_Debug)
             {
                 if (@in == 13)
                 {
                     this.listBox_Debug.Items.Add(this.DebugLine.ToString());
                     this.DebugLine.Length = 0;
-                    Module1.awu = 0;
+                    Module1.DebugLineLength = 0;
                 }
                 else
                 {
                     this.DebugLine.Append((char)@in);
-                    Module1.awu++;
+                    Module1.DebugLineLength++;
                 }
             }
         }
 
         /// <summary>
-        /// Without Module1.axb, the wait is a random value from 100 to 199 ms. With it, the wait is
-        /// 1 ms.
+        /// Without Module1.FastReconnect, the wait is a random value from 100 to 199 ms. With it, the
+        /// wait is 1 ms.
         /// </summary>
         private int FTDI_GetRandomTimeToWaitForUSB()
         {
             bool active = true;
-            if (Module1.axb == active)
+            if (Module1.FastReconnect == active)
             {
                 return 1;
             }
@@ -342,14 +342,14 @@ namespace Service_TEC_1089
         }
 
         /// <summary>
-        /// The retry delay after a communication error is 2000 ms, or 1 ms when Module1.axb is set.
+        /// The retry delay after a communication error is 2000 ms, or 1 ms when Module1.FastReconnect is set.
         /// </summary>
         private int FTDI_GetTimeToWaitForUSB()
         {
             bool active = true;
             int ret_val;
 
-            if (Module1.axb != active)
+            if (Module1.FastReconnect != active)
             {
                 ret_val = 2000;
             }
@@ -426,9 +426,9 @@ namespace Service_TEC_1089
                 }
             }
             // The timer is stopped while this round runs, so slow transfers cannot re-enter it.
-            // The last line restarts it only if Module1.aym is set.
+            // The last line restarts it only if Module1.PollingOn is set.
             this.timer_com.Enabled = false;
-            if (Module1.axi)
+            if (Module1.UseEthernet)
             {
                 this.ETH_ComManagement();
             }
@@ -490,8 +490,8 @@ namespace Service_TEC_1089
             }
             
             
-            // Bootloader and reset handling also run when only Module1.aze is set.
-            if ((Module1.TCPIF_CommunicationOK || Module1.aze))
+            // Bootloader and reset handling also run when only Module1.BootloaderMode is set.
+            if ((Module1.TCPIF_CommunicationOK || Module1.BootloaderMode))
             {
                 if (Module1.TCPIF_Request_DownloadHexfile)
                 {
@@ -503,9 +503,9 @@ namespace Service_TEC_1089
                     Module1.TCPIF_Request_ResetDeviceTCP = false;
                     Module1.TCPIF_IsResetPending = true;
                     
-                    // When Module1.axb is set, the short init timeouts are applied before the
+                    // When Module1.FastReconnect is set, the short init timeouts are applied before the
                     // reset, so reconnect attempts fail fast.
-                    if (Module1.axb)
+                    if (Module1.FastReconnect)
                     {
                         this.CommSetTimeout(STimeout.TimeoutInit);
                     }
@@ -513,7 +513,7 @@ namespace Service_TEC_1089
                 }
             }
             this.SeSoTCP_Run();
-            this.timer_com.Enabled = Module1.aym;
+            this.timer_com.Enabled = Module1.PollingOn;
         }
 
         /// <summary>
@@ -539,13 +539,13 @@ namespace Service_TEC_1089
         /// </summary>
         private void CommError()
         {
-            Module1.azi = false;
+            Module1.PortOpen = false;
             Module1.TCPIF_CommunicationOK = false;
-            Module1.aze = false;
+            Module1.BootloaderMode = false;
             label_status.Text = "Communication error with Device";
             Color red = Color.Red;
             panel_connect.BackColor = red;
-            if (Module1.axi)
+            if (Module1.UseEthernet)
             {
                 this.ETH_CommError();
             }
@@ -559,29 +559,29 @@ namespace Service_TEC_1089
         }
 
         /// <summary>
-        /// Module1.azu and Module1.axk are paired timeout values. The bootloader uses the longest
-        /// ones (10000/32000) because flash operations are slow. Unknown values fall back to the
-        /// normal pair.
+        /// Module1.ReplyTimeout and Module1.TransferTimeout are paired timeout values. The bootloader
+        /// uses the longest ones (10000/32000) because flash operations are slow. Unknown values fall
+        /// back to the normal pair.
         /// </summary>
         private void CommSetTimeout(STimeout Timeout)
         {
             switch (Timeout)
             {
                 case STimeout.TimeoutNormal:
-                    Module1.azu = 500;
-                    Module1.axk = 3000;
+                    Module1.ReplyTimeout = 500;
+                    Module1.TransferTimeout = 3000;
                     break;
                 case STimeout.TimeoutBootloader:
-                    Module1.azu = 10000;
-                    Module1.axk = 32000;
+                    Module1.ReplyTimeout = 10000;
+                    Module1.TransferTimeout = 32000;
                     break;
                 case STimeout.TimeoutInit:
-                    Module1.azu = 100;
-                    Module1.axk = 3000;
+                    Module1.ReplyTimeout = 100;
+                    Module1.TransferTimeout = 3000;
                     break;
                 default:
-                    Module1.azu = 500;
-                    Module1.axk = 3000;
+                    Module1.ReplyTimeout = 500;
+                    Module1.TransferTimeout = 3000;
                     break;
             }
         }
@@ -614,7 +614,7 @@ namespace Service_TEC_1089
             {
                 Module1.TCPIF_Request_JumpToBootloader = false;
                 // When JumpToInternalSTM32BootLoader returns false, the port is closed and polling
-                // stops (Module1.aym false). A restart of the tool is then needed to reconnect.
+                // stops (Module1.PollingOn false). A restart of the tool is then needed to reconnect.
                 if (!this.JumpToInternalSTM32BootLoader()) // Internal Bootloader
                 {
                     if (Module1.hFtdi_Handle != null)
@@ -622,12 +622,12 @@ namespace Service_TEC_1089
                         Module1.baj = Module1.FT_Close(Module1.hFtdi_Handle);
                     }
                     this.label_status.Text = "STM32 is now in Bootloader Mode. Please restart the Service Software to reconnect.";
-                    Module1.aym = false;
+                    Module1.PollingOn = false;
                     Color black = Color.Black;
                     this.panel_connect.BackColor = black;
                     Module1.TCPIF_CommunicationOK = false;
-                    Module1.aze = false;
-                    Module1.azi = false;
+                    Module1.BootloaderMode = false;
+                    Module1.PortOpen = false;
                 }
             }
             if (Module1.TCPIF_Request_ResetDeviceTCP)

@@ -228,7 +228,7 @@ namespace Service_TEC_1089
                 return;
             }
             int value = fields[2] == "F" ? BitConverter.ToInt32(BitConverter.GetBytes(floatValue), 0) : intValue;
-            if (!this.PAR_Set(id, instance, value) && Module1.azi)
+            if (!this.PAR_Set(id, instance, value) && Module1.PortOpen)
             {
                 MessageBox.Show("The device did not take the value: " + this.ComRxPayload, "Send String", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }

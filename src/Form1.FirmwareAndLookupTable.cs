@@ -147,7 +147,7 @@ namespace Service_TEC_1089
         {
             fixed (byte* p = tx)
             {
-                return this.BL_Query(0, (uint)length, p) && Module1.azi && this.ComRxError() < 0;
+                return this.BL_Query(0, (uint)length, p) && Module1.PortOpen && this.ComRxError() < 0;
             }
         }
 
@@ -423,7 +423,7 @@ namespace Service_TEC_1089
             this.AddUcHex(tx + 20, option);
             byte[] frame = new byte[34];
             int length = this.ComBuildFrame((sbyte)(this.checkBox_DisableSericeCom.Checked ? 35 : 37), 255, 22, tx, frame);
-            if (Module1.axi)
+            if (Module1.UseEthernet)
             {
                 this.netStream.Write(frame, 0, length);
             }

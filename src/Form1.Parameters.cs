@@ -189,7 +189,7 @@ namespace Service_TEC_1089
                 {
                     continue;
                 }
-                if (mode != 8 && !Module1.azi)
+                if (mode != 8 && !Module1.PortOpen)
                 {
                     return;
                 }
@@ -217,7 +217,7 @@ namespace Service_TEC_1089
                             {
                                 this.PAR_ClearInput(entry);
                             }
-                            else if (Module1.azi)
+                            else if (Module1.PortOpen)
                             {
                                 entry.Input.BackColor = Color.Orange;
                             }
@@ -235,11 +235,11 @@ namespace Service_TEC_1089
             {
                 this.PAR_Config(0);
             }
-            else if (mode == 0 && Module1.azi)
+            else if (mode == 0 && Module1.PortOpen)
             {
                 this.PAR_ShowDerived();
             }
-            else if (mode == 4 && Module1.azi)
+            else if (mode == 4 && Module1.PortOpen)
             {
                 int error;
                 if (int.TryParse(this.label_Error.Text, out error))

@@ -24,7 +24,7 @@ namespace Service_TEC_1089
             }
             this.checkBox_Enable_SetAddress.CheckedChanged += new EventHandler(this.checkBox_Enable_SetAddress_CheckedChanged);
             this.ReadArguments(Environment.GetCommandLineArgs());
-            Module1.aym = true;
+            Module1.PollingOn = true;
             this.timer_com.Interval = 100;
             this.timer_com.Enabled = true;
         }
@@ -59,7 +59,7 @@ namespace Service_TEC_1089
                 }
                 else if (arg == "FAST")
                 {
-                    Module1.axb = true;
+                    Module1.FastReconnect = true;
                 }
             }
             this.ApplyServiceCommunication();
@@ -78,13 +78,13 @@ namespace Service_TEC_1089
                 MessageBox.Show("The device address must be a number from 0 to 255.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return false;
             }
-            Module1.azc = address;
-            Module1.axi = this.comboBox_ServiceSoftware_Connection.SelectedIndex == 1;
-            this.label_ServiceSoftware_Connection.Text = Module1.axi ? "Ethernet" : "USB";
-            this.label_Ethernet_IP.Text = Module1.axi ? this.textBox_Ethernet_IP.Text : "-";
+            Module1.DeviceAddress = address;
+            Module1.UseEthernet = this.comboBox_ServiceSoftware_Connection.SelectedIndex == 1;
+            this.label_ServiceSoftware_Connection.Text = Module1.UseEthernet ? "Ethernet" : "USB";
+            this.label_Ethernet_IP.Text = Module1.UseEthernet ? this.textBox_Ethernet_IP.Text : "-";
             this.label_DeviceAddressForServiceCom.Text = Convert.ToString(address);
-            this.textBox_ApplicationArguments.Text = (Module1.axi ? "ETH:" + this.textBox_Ethernet_IP.Text : "USB") + " ADDR:" + address
-                + (Module1.TCPIF_LaunchTCPServer ? " TCP:" + Module1.TCPIF_TCPServer_Port : "") + (Module1.axb ? " FAST" : "");
+            this.textBox_ApplicationArguments.Text = (Module1.UseEthernet ? "ETH:" + this.textBox_Ethernet_IP.Text : "USB") + " ADDR:" + address
+                + (Module1.TCPIF_LaunchTCPServer ? " TCP:" + Module1.TCPIF_TCPServer_Port : "") + (Module1.FastReconnect ? " FAST" : "");
             return true;
         }
     }

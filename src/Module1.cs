@@ -4,7 +4,8 @@ namespace Service_TEC_1089
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Timeout pairs that CommSetTimeout applies to Module1.azu and Module1.axk.
+    /// Timeout pairs that CommSetTimeout applies to Module1.ReplyTimeout and
+    /// Module1.TransferTimeout.
     /// </summary>
     public enum STimeout
     {
@@ -31,19 +32,19 @@ namespace Service_TEC_1089
     public static unsafe class Module1
     {
         // Link state
-        public static bool azi;                         // port open
-        public static bool aze;                         // device answers in bootloader mode
-        public static bool axi;                         // Ethernet selected (USB otherwise)
-        public static int azc;                          // device address
-        public static bool axb;                         // fast reconnect
-        public static bool aym;                         // polling on
-        public static int azu = 500;                    // timeout of one reply [ms]
-        public static int axk = 3000;                   // timeout of a whole transfer [ms]
+        public static bool PortOpen;
+        public static bool BootloaderMode;              // device answers in bootloader mode
+        public static bool UseEthernet;                 // USB otherwise
+        public static int DeviceAddress;
+        public static bool FastReconnect;
+        public static bool PollingOn;
+        public static int ReplyTimeout = 500;           // timeout of one reply [ms]
+        public static int TransferTimeout = 3000;       // timeout of a whole transfer [ms]
         public static int avz;
         public static int avy;
         public static uint awa;
         public static uint awv;
-        public static int awu;
+        public static int DebugLineLength;
         public static uint baj;
         public static void* hFtdi_Handle;
         public static uint TimerOfModuleRun = 0x1e61;

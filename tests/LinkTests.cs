@@ -30,8 +30,8 @@ namespace Tests
             using (FormHost host = new FormHost("USB", "FAST"))
             {
                 host.WaitConnected();
-                Assert.False(Module1.axi);
-                Assert.True(Module1.azi);
+                Assert.False(Module1.UseEthernet);
+                Assert.True(Module1.PortOpen);
             }
         }
 
@@ -102,11 +102,11 @@ namespace Tests
                 host.Get<TextBox>("textBox_DeviceAddressForServiceCom").Text = "";
                 host.Call("ChangeServiceCommunication");
                 Assert.StartsWith("Error", Assert.Single(host.Dialogs));
-                Assert.False(Module1.axi);
+                Assert.False(Module1.UseEthernet);
                 Assert.Equal("USB", host.Get<Label>("label_ServiceSoftware_Connection").Text);
                 host.Get<TextBox>("textBox_DeviceAddressForServiceCom").Text = "1";
                 host.Call("ChangeServiceCommunication");
-                Assert.True(Module1.axi);
+                Assert.True(Module1.UseEthernet);
                 host.WaitConnected();
                 Assert.Equal("ETH:127.0.0.1 ADDR:1 FAST", host.Get<TextBox>("textBox_ApplicationArguments").Text);
             }

@@ -55,7 +55,7 @@ namespace Tests
                 Assert.Equal(0xFF, host.Device.Flash[0x100 + 300]);
                 host.WaitFor(() => !Module1.TCPIF_CommunicationOK, 5000, "restart");
                 host.WaitConnected();
-                Assert.Equal(500, Module1.azu);
+                Assert.Equal(500, Module1.ReplyTimeout);
             }
             File.Delete(path);
         }
@@ -107,7 +107,7 @@ namespace Tests
             {
                 host.WaitConnected();
                 host.Call("button_JumpToInternalBootloader_Click", null, null);
-                host.WaitFor(() => !Module1.aym, 5000, "jump");
+                host.WaitFor(() => !Module1.PollingOn, 5000, "jump");
                 Assert.StartsWith("STM32 is now in Bootloader Mode", host.Get<Label>("label_status").Text);
                 Assert.True(host.Device.InInternalBootloader);
                 host.Pump(300);

@@ -60,9 +60,9 @@ namespace Tests
         {
             using (FormHost host = new FormHost("ETH:127.0.0.1", "ADDR:3", "TCP:50871", "FAST"))
             {
-                Assert.True(Module1.axi);
-                Assert.Equal(3, Module1.azc);
-                Assert.True(Module1.axb);
+                Assert.True(Module1.UseEthernet);
+                Assert.Equal(3, Module1.DeviceAddress);
+                Assert.True(Module1.FastReconnect);
                 Assert.Equal("Ethernet", host.Get<Label>("label_ServiceSoftware_Connection").Text);
                 Assert.Equal("127.0.0.1", host.Get<Label>("label_Ethernet_IP").Text);
                 Assert.Equal("ETH:127.0.0.1 ADDR:3 TCP:50871 FAST", host.Get<TextBox>("textBox_ApplicationArguments").Text);
