@@ -286,30 +286,8 @@ namespace Service_TEC_1089
             return this.FTDI_Set(type, adress, ucLength, ucTx_Buffer);
         }
 
-        /// <summary>
-        /// Bit 0 of Module1.awv marks Module1.DebugLineLength as initialised, so the reset to 0 runs only once.
-        /// </summary>
         private void DebugComOut([MarshalAs(UnmanagedType.U1)] byte @in)
         {
-            if ((Module1.awv & 1) == 0)
-            {
-                Module1.awv = (uint)(Module1.awv | 1);
-                bool initialized = false;
-                try
-                {
-                    Module1.DebugLineLength = 0;
-                    initialized = true;
-                }
-                finally
-                {
-                    // If the initialisation throws, the bit is cleared again so the next call
-                    // retries it.
-                    if (!initialized)
-                    {
-                        Module1.awv = (uint)(Module1.awv & ~1u);
-                    }
-                }
-            }
             // Module1.DebugLineLength counts the characters of the line being collected.
             if (this.tabControl1.SelectedTab == this.tabPage_Debug)
             {
@@ -389,42 +367,6 @@ namespace Service_TEC_1089
         private void CommunicationManagement()
         {
             bool active = true;
-            // These are one-time initialisations guarded by bits 0 and 1 of Module1.awa. A bit is
-            // cleared again if its initialisation throws.
-            if ((Module1.awa & 1) == 0)
-            {
-                Module1.awa = (uint)(Module1.awa | 1);
-                bool firstInitialized = false;
-                try
-                {
-                    Module1.avz = 0;
-                    firstInitialized = true;
-                }
-                finally
-                {
-                    if (!firstInitialized)
-                    {
-                        Module1.awa = (uint)(Module1.awa & ~1u);
-                    }
-                }
-            }
-            if ((Module1.awa & 2) == 0)
-            {
-                Module1.awa = (uint)(Module1.awa | 2);
-                bool secondInitialized = false;
-                try
-                {
-                    Module1.avy = 0;
-                    secondInitialized = true;
-                }
-                finally
-                {
-                    if (!secondInitialized)
-                    {
-                        Module1.awa = (uint)(Module1.awa & ~2u);
-                    }
-                }
-            }
             // The timer is stopped while this round runs, so slow transfers cannot re-enter it.
             // The last line restarts it only if Module1.PollingOn is set.
             this.timer_com.Enabled = false;
@@ -619,7 +561,7 @@ namespace Service_TEC_1089
                 {
                     if (Module1.hFtdi_Handle != null)
                     {
-                        Module1.baj = Module1.FT_Close(Module1.hFtdi_Handle);
+                        Module1.FT_Close(Module1.hFtdi_Handle);
                     }
                     this.label_status.Text = "STM32 is now in Bootloader Mode. Please restart the Service Software to reconnect.";
                     Module1.PollingOn = false;

@@ -93,23 +93,6 @@ namespace Service_TEC_1089
             byte[] buffer;
             if (Module1.TCPIF_LaunchTCPServer)
             {
-                if ((Module1.TCPIF_State & 1) == 0)
-                {
-                    Module1.TCPIF_State |= 1;
-                    bool flag = false;
-                    try
-                    {
-                        Module1.TCPIF_Stage = 0;
-                        flag = true;
-                    }
-                    finally
-                    {
-                        if (!flag)
-                        {
-                            Module1.TCPIF_State &= ~1u;
-                        }
-                    }
-                }
                 switch (Module1.TCPIF_Stage)
                 {
                     case 0:

@@ -40,12 +40,7 @@ namespace Service_TEC_1089
         public static bool PollingOn;
         public static int ReplyTimeout = 500;           // timeout of one reply [ms]
         public static int TransferTimeout = 3000;       // timeout of a whole transfer [ms]
-        public static int avz;
-        public static int avy;
-        public static uint awa;
-        public static uint awv;
         public static int DebugLineLength;
-        public static uint baj;
         public static void* hFtdi_Handle;
         public static uint TimerOfModuleRun = 0x1e61;
 
@@ -73,7 +68,6 @@ namespace Service_TEC_1089
         public static bool TCPIF_LaunchTCPServer;
         public static int TCPIF_TCPServer_Port;
         public static int TCPIF_Stage;
-        public static uint TCPIF_State;
 
         private static readonly Random random = new Random();
 
