@@ -716,7 +716,7 @@ namespace Service_TEC_1089
             this.groupBox81.ResumeLayout(false);
             this.groupBox81.PerformLayout();
             this.groupBox52.ResumeLayout(false);
-            this.groupBox_Jukajdfkjh.ResumeLayout(false);
+            this.groupBox_InternalBootloader.ResumeLayout(false);
             this.tabPage_Expert.ResumeLayout(false);
             this.tabControl2.ResumeLayout(false);
             this.tabPage1.ResumeLayout(false);

@@ -130,13 +130,13 @@ namespace Service_TEC_1089
    this.button_UpdateDevice.Text = "UpdateDevice";
    this.button_UpdateDevice.Click += new System.EventHandler(this.button_UpdateDevice_Click);
    //-----------------------------------------------------------
-   this.groupBox_Jukajdfkjh.Controls.Add(this.button_JumpToInternalBootloader);
-   this.groupBox_Jukajdfkjh.Location = new System.Drawing.Point(608, 538);
-   this.groupBox_Jukajdfkjh.Name = "groupBox_Jukajdfkjh";
-   this.groupBox_Jukajdfkjh.Size = new System.Drawing.Size(296, 56);
-   this.groupBox_Jukajdfkjh.TabIndex = 6;
-   this.groupBox_Jukajdfkjh.TabStop = false;
-   this.groupBox_Jukajdfkjh.Text = "STM32 Internal Boot Loader";
+   this.groupBox_InternalBootloader.Controls.Add(this.button_JumpToInternalBootloader);
+   this.groupBox_InternalBootloader.Location = new System.Drawing.Point(608, 538);
+   this.groupBox_InternalBootloader.Name = "groupBox_InternalBootloader";
+   this.groupBox_InternalBootloader.Size = new System.Drawing.Size(296, 56);
+   this.groupBox_InternalBootloader.TabIndex = 6;
+   this.groupBox_InternalBootloader.TabStop = false;
+   this.groupBox_InternalBootloader.Text = "STM32 Internal Boot Loader";
    this.button_JumpToInternalBootloader.Location = new System.Drawing.Point(6, 19);
    this.button_JumpToInternalBootloader.Name = "button_JumpToInternalBootloader";
    this.button_JumpToInternalBootloader.Size = new System.Drawing.Size(284, 23);

@@ -714,7 +714,7 @@ namespace Service_TEC_1089
             this.tabPage_Maintenance.Controls.Add(this.groupBox91);
             this.tabPage_Maintenance.Controls.Add(this.groupBox81);
             this.tabPage_Maintenance.Controls.Add(this.groupBox52);
-            this.tabPage_Maintenance.Controls.Add(this.groupBox_Jukajdfkjh);
+            this.tabPage_Maintenance.Controls.Add(this.groupBox_InternalBootloader);
             this.tabPage_Maintenance.Location = new System.Drawing.Point(4, 22);
             this.tabPage_Maintenance.Name = "tabPage_Maintenance";
             this.tabPage_Maintenance.Padding = new System.Windows.Forms.Padding(3);

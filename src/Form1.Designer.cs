@@ -432,7 +432,7 @@ namespace Service_TEC_1089
 			this.progressBar_Bootloader = new System.Windows.Forms.ProgressBar();
 			this.button_LoadHex = new System.Windows.Forms.Button();
 			this.button_UpdateDevice = new System.Windows.Forms.Button();
-			this.groupBox_Jukajdfkjh = new System.Windows.Forms.GroupBox();
+			this.groupBox_InternalBootloader = new System.Windows.Forms.GroupBox();
 			this.button_JumpToInternalBootloader = new System.Windows.Forms.Button();
 			this.tabPage_Expert = new System.Windows.Forms.TabPage();
 			this.tabControl2 = new System.Windows.Forms.TabControl();
@@ -684,7 +684,7 @@ namespace Service_TEC_1089
 			this.groupBox91.SuspendLayout();
 			this.groupBox81.SuspendLayout();
 			this.groupBox52.SuspendLayout();
-			this.groupBox_Jukajdfkjh.SuspendLayout();
+			this.groupBox_InternalBootloader.SuspendLayout();
 			this.tabPage_Expert.SuspendLayout();
 			this.tabControl2.SuspendLayout();
 			this.tabPage1.SuspendLayout();

@@ -145,7 +145,7 @@ namespace Service_TEC_1089
         private Label label34;
         private Label label35;
         private Label label38;
-        private GroupBox groupBox_Jukajdfkjh;
+        private GroupBox groupBox_InternalBootloader;
         private Button button_JumpToInternalBootloader;
         private GroupBox groupBox14;
         private TextBox textBox_PAR_DEBUG_WRITE1;
