@@ -70,7 +70,7 @@ namespace Service_TEC_1089
         private uint CRC32Calc(uint CRC, uint Data)
         {
             CRC ^= Data;
-            uint num2 = 0x20;
+            uint bit = 0x20;
             do
             {
                 if ((CRC & 0x80000000L) != 0L)
@@ -81,33 +81,30 @@ namespace Service_TEC_1089
                 {
                     CRC *= 2;
                 }
-                num2--;
+                bit--;
             }
-            while (num2 > 0);
+            while (bit > 0);
             return CRC;
         }
 
         private void SeSoTCP_Run()
         {
-            TcpClient client;
             byte[] buffer;
             if (Module1.TCPIF_LaunchTCPServer)
             {
                 switch (Module1.TCPIF_Stage)
                 {
                     case 0:
-                        TcpListener listener = new TcpListener(IPAddress.Loopback, Module1.TCPIF_TCPServer_Port);
-                        this.SeSoTCP_Listener = listener;
-                        listener.Start();
+                        this.SeSoTCP_Listener = new TcpListener(IPAddress.Loopback, Module1.TCPIF_TCPServer_Port);
+                        this.SeSoTCP_Listener.Start();
                         Module1.TCPIF_Stage = 1;
                         break;
 
                     case 1:
                         if (this.SeSoTCP_Listener.Pending())
                         {
-                            client = this.SeSoTCP_Listener.AcceptTcpClient();
-                            this.SeSoTCP_Client = client;
-                            this.SeSoTCP_Stream = client.GetStream();
+                            this.SeSoTCP_Client = this.SeSoTCP_Listener.AcceptTcpClient();
+                            this.SeSoTCP_Stream = this.SeSoTCP_Client.GetStream();
                             this.SeSoTCP_RxMessage = "";
                             Module1.TCPIF_Stage = 2;
                         }
@@ -129,8 +126,8 @@ namespace Service_TEC_1089
                         buffer = new byte[0x400];
                         int count = this.SeSoTCP_Stream.DataAvailable ? this.SeSoTCP_Stream.Read(buffer, 0, buffer.Length) : 0;
                         this.SeSoTCP_RxMessage = this.SeSoTCP_RxMessage + Encoding.ASCII.GetString(buffer, 0, count);
-                        int num3 = -1;
-                        int num4 = -1;
+                        int start = -1;
+                        int end = -1;
                         int index = 0;
                         if (0 < this.SeSoTCP_RxMessage.Length)
                         {
@@ -138,27 +135,27 @@ namespace Service_TEC_1089
                             {
                                 if (this.SeSoTCP_RxMessage[index] == '>')
                                 {
-                                    num3 = index;
+                                    start = index;
                                 }
                                 if (this.SeSoTCP_RxMessage[index] == '\r')
                                 {
-                                    num4 = index;
+                                    end = index;
                                     break;
                                 }
                                 index++;
                             }
                             while (index < this.SeSoTCP_RxMessage.Length);
                         }
-                        if ((num3 != -1) && ((num4 != -1) && (num3 < num4)))
+                        if ((start != -1) && ((end != -1) && (start < end)))
                         {
-                            num3++;
-                            this.ProcessMessage(this.SeSoTCP_RxMessage.Substring(num3, num4 - num3));
-                            this.SeSoTCP_RxMessage = this.SeSoTCP_RxMessage.Substring(num4 + 1);
+                            start++;
+                            this.ProcessMessage(this.SeSoTCP_RxMessage.Substring(start, end - start));
+                            this.SeSoTCP_RxMessage = this.SeSoTCP_RxMessage.Substring(end + 1);
                             Module1.TCPIF_Stage = 3;
                         }
-                        else if (num4 != -1)
+                        else if (end != -1)
                         {
-                            this.SeSoTCP_RxMessage = this.SeSoTCP_RxMessage.Substring(num4 + 1);
+                            this.SeSoTCP_RxMessage = this.SeSoTCP_RxMessage.Substring(end + 1);
                         }
                         break;
                     }
@@ -189,67 +186,66 @@ namespace Service_TEC_1089
 
         private void ProcessMessage(string RxMessage)
         {
-            string[] strArray;
-            int num;
-            string[] strArray2 = RxMessage.Split(new char[] { '<' });
-            num = 0;
-            if (0 < strArray2.Length)
+            string[] fields;
+            int index;
+            string[] commands = RxMessage.Split(new char[] { '<' });
+            index = 0;
+            if (0 < commands.Length)
             {
                 do
                 {
-                    char[] separator = new char[] { '|' };
-                    strArray = strArray2[num].Split(separator);
-                    if (strArray[0] == "Import Config")
+                    fields = commands[index].Split(new char[] { '|' });
+                    if (fields[0] == "Import Config")
                     {
-                        this.TCPIF_ImportConfig(strArray);
+                        this.TCPIF_ImportConfig(fields);
                     }
-                    else if (strArray[0] == "Export Config")
+                    else if (fields[0] == "Export Config")
                     {
-                        this.TCPIF_ExportConfig(strArray);
+                        this.TCPIF_ExportConfig(fields);
                     }
-                    else if (strArray[0] == "Write Config")
+                    else if (fields[0] == "Write Config")
                     {
-                        this.TCPIF_WriteConfig(strArray);
+                        this.TCPIF_WriteConfig(fields);
                     }
-                    else if (strArray[0] == "Read Config")
+                    else if (fields[0] == "Read Config")
                     {
-                        this.TCPIF_ReadConfig(strArray);
+                        this.TCPIF_ReadConfig(fields);
                     }
-                    else if (strArray[0] == "Reset LDD")
+                    else if (fields[0] == "Reset LDD")
                     {
-                        this.TCPIF_ResetLDD(strArray);
+                        this.TCPIF_ResetLDD(fields);
                     }
-                    else if (strArray[0] == "Is Connected")
+                    else if (fields[0] == "Is Connected")
                     {
-                        this.TCPIF_IsConnected(strArray);
+                        this.TCPIF_IsConnected(fields);
                     }
-                    else if (strArray[0] == "Set Parameter")
+                    else if (fields[0] == "Set Parameter")
                     {
-                        this.TCPIF_SetParameter(strArray);
+                        this.TCPIF_SetParameter(fields);
                     }
-                    else if (strArray[0] == "Get Parameter")
+                    else if (fields[0] == "Get Parameter")
                     {
-                        this.TCPIF_GetParameter(strArray);
+                        this.TCPIF_GetParameter(fields);
                     }
-                    else if (strArray[0] == "Import Expert HWAdj")
+                    else if (fields[0] == "Import Expert HWAdj")
                     {
-                        this.TCPIF_ExpertImportHWAdj(strArray);
+                        this.TCPIF_ExpertImportHWAdj(fields);
                     }
-                    else if (strArray[0] == "IsFlashReady")
+                    else if (fields[0] == "IsFlashReady")
                     {
-                        this.TCPIF_IsFlashReady(strArray);
+                        this.TCPIF_IsFlashReady(fields);
                     }
-                    else if (strArray[0] == "DownloadHexFile")
+                    else if (fields[0] == "DownloadHexFile")
                     {
-                        this.TCPIF_DownloadHexFile(strArray);
+                        this.TCPIF_DownloadHexFile(fields);
                     }
                     else
                     {
                         this.SeSoTCP_AddTxMessage("Command not supported");
                     }
-                    num++;
+                    index++;
                 }
-                while (num < strArray2.Length);
+                while (index < commands.Length);
             }
         }
 
@@ -544,19 +540,19 @@ namespace Service_TEC_1089
 
         private unsafe uint LUT_CalcCrcOfByteArray(byte* data, int length)
         {
-            uint num = uint.MaxValue;
+            uint crc = uint.MaxValue;
             if (0 < length)
             {
-                int num2 = length;
+                int remaining = length;
                 do
                 {
-                    num = this.CRC32Calc(num, *data);
+                    crc = this.CRC32Calc(crc, *data);
                     data++;
-                    num2--;
+                    remaining--;
                 }
-                while (num2 > 0);
+                while (remaining > 0);
             }
-            return num;
+            return crc;
         }
 
         private void LUT_ErrorMsg(string msg)
