@@ -67,13 +67,12 @@ namespace Service_TEC_1089
         /// </summary>
         private byte HEXtoChar([MarshalAs(UnmanagedType.U1)] byte uchigh, [MarshalAs(UnmanagedType.U1)] byte uclow)
         {
-            int high = (this.HEXtoNr(uchigh) * 16);
-            return (byte)(((this.HEXtoNr(uclow) + high)));
+            return (byte)(this.HEXtoNr(uchigh) * 16 + this.HEXtoNr(uclow));
         }
 
         private unsafe uint HexToDigit(byte* uc)
         {
-            return ((uint)this.HEXtoNr(uc[0]));
+            return this.HEXtoNr(uc[0]);
         }
 
         /// <summary>
@@ -81,8 +80,7 @@ namespace Service_TEC_1089
         /// </summary>
         private unsafe byte HexToUc(byte* uc)
         {
-            int low = this.HEXtoNr(uc[1]);
-            return (byte)(((this.HEXtoNr(uc[0]) * 16) + low));
+            return (byte)(this.HEXtoNr(uc[0]) * 16 + this.HEXtoNr(uc[1]));
         }
 
         /// <summary>
@@ -91,10 +89,9 @@ namespace Service_TEC_1089
         /// </summary>
         private unsafe uint HexToUi(byte* uc)
         {
-            int second = this.HEXtoNr(uc[1]);
-            int value = ((this.HEXtoNr(uc[0]) * 16) + second) * 0x10;
+            int value = (this.HEXtoNr(uc[0]) * 16 + this.HEXtoNr(uc[1])) * 0x10;
             value = (this.HEXtoNr(uc[2]) + value) * 0x10;
-            return ((uint)((this.HEXtoNr(uc[3]) + value)));
+            return (uint)(this.HEXtoNr(uc[3]) + value);
         }
 
         /// <summary>
@@ -103,8 +100,7 @@ namespace Service_TEC_1089
         /// </summary>
         private unsafe uint HexToUl(byte* @in)
         {
-            uint second = this.HEXtoNr(@in[1]);
-            uint value = ((this.HEXtoNr(@in[0]) * 0x10u) + second) * 0x10u;
+            uint value = (this.HEXtoNr(@in[0]) * 0x10u + this.HEXtoNr(@in[1])) * 0x10u;
             value = (this.HEXtoNr(@in[2]) + value) * 0x10u;
             value = (this.HEXtoNr(@in[3]) + value) * 0x10u;
             value = (this.HEXtoNr(@in[4]) + value) * 0x10u;
@@ -148,7 +144,7 @@ namespace Service_TEC_1089
                 int offset = (int)(uc1 - uc2);
                 do
                 {
-                    if (((int)uc2[offset]) != ((int)uc2[0]))
+                    if (uc2[offset] != uc2[0])
                     {
                         return false;
                     }
@@ -180,14 +176,13 @@ namespace Service_TEC_1089
         [return: MarshalAs(UnmanagedType.U1)]
         private unsafe bool ME_Query(byte adress, uint Length, byte* ucTx_Data)
         {
-            bool active = true;
             if (!Module1.PortOpen)
             {
                 return true;
             }
             // The address passed to Control_Query does not matter, because _Query replaces it with
             // Module1.DeviceAddress.
-            if (this.checkBox_DisableSericeCom.Checked == active)
+            if (this.checkBox_DisableSericeCom.Checked)
             {
                 return this.Control_Query(default(byte), Length, ucTx_Data);
             }
@@ -199,12 +194,11 @@ namespace Service_TEC_1089
         /// </summary>
         private unsafe byte ME_Set(byte adress, uint Length, byte* ucTx_Data)
         {
-            bool active = true;
             if (!Module1.PortOpen)
             {
                 return 1;
             }
-            if (this.checkBox_DisableSericeCom.Checked == active)
+            if (this.checkBox_DisableSericeCom.Checked)
             {
                 return this.Control_Set(default(byte), Length, ucTx_Data);
             }
@@ -311,12 +305,11 @@ namespace Service_TEC_1089
         /// </summary>
         private int FTDI_GetRandomTimeToWaitForUSB()
         {
-            bool active = true;
-            if (Module1.FastReconnect == active)
+            if (Module1.FastReconnect)
             {
                 return 1;
             }
-            return ((int)(Module1.rand() % 100 + 100));
+            return Module1.rand() % 100 + 100;
         }
 
         /// <summary>
@@ -324,10 +317,9 @@ namespace Service_TEC_1089
         /// </summary>
         private int FTDI_GetTimeToWaitForUSB()
         {
-            bool active = true;
             int ret_val;
 
-            if (Module1.FastReconnect != active)
+            if (!Module1.FastReconnect)
             {
                 ret_val = 2000;
             }
@@ -366,7 +358,6 @@ namespace Service_TEC_1089
         /// </summary>
         private void CommunicationManagement()
         {
-            bool active = true;
             // The timer is stopped while this round runs, so slow transfers cannot re-enter it.
             // The last line restarts it only if Module1.PollingOn is set.
             this.timer_com.Enabled = false;
@@ -379,7 +370,7 @@ namespace Service_TEC_1089
                 this.FTDI_ComManagement();
             }
 
-            if ((Module1.TCPIF_CommunicationOK == active))
+            if (Module1.TCPIF_CommunicationOK)
             {
                 this.button_ReadConfig.Enabled = true;
                 this.button_WriteConfig.Enabled = true;
@@ -401,22 +392,22 @@ namespace Service_TEC_1089
             this.PAR_Config(8);
             // Each service step runs only while Module1.TCPIF_CommunicationOK is still true, so the first failing
             // step skips all the ones after it.
-            if ((!(this.checkBox_DisableSericeCom.Checked) && (Module1.TCPIF_CommunicationOK == active)))
+            if (!this.checkBox_DisableSericeCom.Checked && Module1.TCPIF_CommunicationOK)
             {
                 this.PAR_Config(4);
-                if ((Module1.TCPIF_CommunicationOK == active))
+                if (Module1.TCPIF_CommunicationOK)
                 {
                     this.GraphRun();
-                    if ((Module1.TCPIF_CommunicationOK == active))
+                    if (Module1.TCPIF_CommunicationOK)
                     {
                         this.ServiceEvents();
-                        if ((Module1.TCPIF_CommunicationOK == active))
+                        if (Module1.TCPIF_CommunicationOK)
                         {
                             this.SpezialServiceEvents();
-                            if ((Module1.TCPIF_CommunicationOK == active))
+                            if (Module1.TCPIF_CommunicationOK)
                             {
                                 this.GetFlashStatus();
-                                if ((Module1.TCPIF_CommunicationOK == active))
+                                if (Module1.TCPIF_CommunicationOK)
                                 {
                                     this.LUT_Run();
                                 }
@@ -426,14 +417,14 @@ namespace Service_TEC_1089
                 }
             }
             this.SetStateInfo();
-            if ((Module1.TCPIF_CommunicationOK == active))
+            if (Module1.TCPIF_CommunicationOK)
             {
                 this.ControlEvents();
             }
             
             
             // Bootloader and reset handling also run when only Module1.BootloaderMode is set.
-            if ((Module1.TCPIF_CommunicationOK || Module1.BootloaderMode))
+            if (Module1.TCPIF_CommunicationOK || Module1.BootloaderMode)
             {
                 if (Module1.TCPIF_Request_DownloadHexfile)
                 {
@@ -464,8 +455,7 @@ namespace Service_TEC_1089
         /// </summary>
         private void initialise_service()
         {
-            Color green = Color.Lime;
-            panel_connect.BackColor = green;
+            panel_connect.BackColor = Color.Lime;
             label_status.Text = "Connected";
             this.PAR_Config(9);
             this.PAR_Config(0);
@@ -485,8 +475,7 @@ namespace Service_TEC_1089
             Module1.TCPIF_CommunicationOK = false;
             Module1.BootloaderMode = false;
             label_status.Text = "Communication error with Device";
-            Color red = Color.Red;
-            panel_connect.BackColor = red;
+            panel_connect.BackColor = Color.Red;
             if (Module1.UseEthernet)
             {
                 this.ETH_CommError();
@@ -565,8 +554,7 @@ namespace Service_TEC_1089
                     }
                     this.label_status.Text = "STM32 is now in Bootloader Mode. Please restart the Service Software to reconnect.";
                     Module1.PollingOn = false;
-                    Color black = Color.Black;
-                    this.panel_connect.BackColor = black;
+                    this.panel_connect.BackColor = Color.Black;
                     Module1.TCPIF_CommunicationOK = false;
                     Module1.BootloaderMode = false;
                     Module1.PortOpen = false;
@@ -728,16 +716,7 @@ namespace Service_TEC_1089
             {
                 this.button_Enable.Text = "Enable ON";
             }
-            int result;
-            if (!this.PAR_Set(16842790u, 1u, value))
-            {
-                result = 0;
-            }
-            else
-            {
-                result = 1;
-            }
-            return result != 0;
+            return this.PAR_Set(PAR_ID_ENABLE, 1u, value);
         }
 
         /// <summary>
@@ -756,16 +735,7 @@ namespace Service_TEC_1089
             {
                 this.button_Pulse.Text = "Pulse ON";
             }
-            int result;
-            if (!this.PAR_Set(16842791u, 1u, value))
-            {
-                result = 0;
-            }
-            else
-            {
-                result = 1;
-            }
-            return result != 0;
+            return this.PAR_Set(PAR_ID_PULSE, 1u, value);
         }
 
         /// <summary>
@@ -799,16 +769,16 @@ namespace Service_TEC_1089
         {
             timer_com.Interval = 1;
             int k = 0;
-            while ((this.BootloaderExec() == 0))
+            while (this.BootloaderExec() == 0)
             {
                 k++;
-                if ((k >= 10))
+                if (k >= 10)
                 {
                     break;
                 }
             }
             // Once Module1.TCPIF_Request_DownloadHexfile has been cleared, polling goes back to a 100 ms interval.
-            if ((!Module1.TCPIF_Request_DownloadHexfile))
+            if (!Module1.TCPIF_Request_DownloadHexfile)
             {
                 this.timer_com.Interval = 100;
 
@@ -832,8 +802,7 @@ namespace Service_TEC_1089
             Module1.TCPIF_Request_DownloadHexfile = false;
             this.progressBar_Bootloader.Value = 0;
             MessageBox.Show("Firmware Update Error\n" + Error, "Bootloader Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-            uint result = 0;
-            return result;
+            return 0;
         }
 
         /// <summary>

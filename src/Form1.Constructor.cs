@@ -1,4 +1,3 @@
-using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace Service_TEC_1089
@@ -27,12 +26,9 @@ namespace Service_TEC_1089
 
         private void DisposeComponents()
         {
-            // Reads the field once; components stays null when no designer component needed a
-            // container.
-            IContainer container = components;
-            if (container != null)
+            if (components != null)
             {
-                container.Dispose();
+                components.Dispose();
             }
         }
     }
