@@ -647,9 +647,9 @@ namespace Service_TEC_1089
                     return;
                 }
             }
-            if (Module1.TCPIF_Request_CalculateTemperatureOffset)
+            if (Module1.TCPIF_Request_ReadLimit)
             {
-                Module1.TCPIF_Request_CalculateTemperatureOffset = false;
+                Module1.TCPIF_Request_ReadLimit = false;
                 if (this.Control_ReadLimit())
                 {
                     return;

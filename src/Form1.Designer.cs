@@ -564,7 +564,7 @@ namespace Service_TEC_1089
 			this.label376 = new System.Windows.Forms.Label();
 			this.checkBox_DisableSericeCom = new System.Windows.Forms.CheckBox();
 			this.groupBox53 = new System.Windows.Forms.GroupBox();
-			this.button1 = new System.Windows.Forms.Button();
+			this.button_ReadLimit = new System.Windows.Forms.Button();
 			this.button_SetAsint32Param = new System.Windows.Forms.Button();
 			this.button_SetAsFloat32Param = new System.Windows.Forms.Button();
 			this.button_ParRead = new System.Windows.Forms.Button();

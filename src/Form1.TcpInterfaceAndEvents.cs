@@ -822,9 +822,9 @@ namespace Service_TEC_1089
         {
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void button_ReadLimit_Click(object sender, EventArgs e)
         {
-            Module1.TCPIF_Request_CalculateTemperatureOffset = true;
+            Module1.TCPIF_Request_ReadLimit = true;
         }
 
         private void button_SetDeviceAddressForServiceCom_Click(object sender, EventArgs e)

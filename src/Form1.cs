@@ -344,7 +344,7 @@ namespace Service_TEC_1089
         private Label label74;
         private Label label71;
         private Label label72;
-        private Button button1;
+        private Button button_ReadLimit;
         private Label label63;
         private Label labelM_Device_Type;
         private GroupBox groupBox17;

@@ -54,7 +54,7 @@ namespace Service_TEC_1089
         public static bool TCPIF_Request_GetMepar;
         public static bool TCPIF_Request_GetVersions;
         public static bool TCPIF_Request_ParRead;
-        public static bool TCPIF_Request_CalculateTemperatureOffset;
+        public static bool TCPIF_Request_ReadLimit;
         public static bool TCPIF_Request_SetFloat32;
         public static bool TCPIF_Request_SetInt32;
         public static bool TCPIF_Request_Enable;

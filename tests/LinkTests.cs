@@ -55,7 +55,7 @@ namespace Tests
                 host.Get<TextBox>("textBox_PramID").Text = "0x01010001";
                 host.Get<TextBox>("textBox_ParInst").Text = "1";
                 Assert.EndsWith("1065353216 (INT32) / 1 (FLOAT32)", Run(host, ref Module1.TCPIF_Request_ParRead));
-                Assert.Contains("Min = 0 (INT32)", Run(host, ref Module1.TCPIF_Request_CalculateTemperatureOffset));
+                Assert.Contains("Min = 0 (INT32)", Run(host, ref Module1.TCPIF_Request_ReadLimit));
                 host.Get<TextBox>("textBox_ParValue").Text = "2.5";
                 Run(host, ref Module1.TCPIF_Request_SetFloat32);
                 Assert.Equal(2.5f, host.Device.Find("CURRENT_CW").Float);
