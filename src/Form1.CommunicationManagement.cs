@@ -623,9 +623,9 @@ namespace Service_TEC_1089
         /// </summary>
         private void ControlEvents()
         {
-            if (Module1.TCPIF_Request_GetMepar)
+            if (Module1.TCPIF_Request_GetDeviceInformation)
             {
-                Module1.TCPIF_Request_GetMepar = false;
+                Module1.TCPIF_Request_GetDeviceInformation = false;
                 if (this.Control_GetDeviceInformation())
                 {
                     return;

@@ -620,7 +620,7 @@ namespace Service_TEC_1089
 
         private void button_QueryDeviceInformation_Click(object sender, EventArgs e)
         {
-            Module1.TCPIF_Request_GetMepar = true;
+            Module1.TCPIF_Request_GetDeviceInformation = true;
         }
 
         private void button_QueryVersionInfo_Click(object sender, EventArgs e)

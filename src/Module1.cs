@@ -51,7 +51,7 @@ namespace Service_TEC_1089
         public static bool TCPIF_Request_WriteParameter;
         public static bool TCPIF_Request_JumpToBootloader;
         public static bool TCPIF_Request_ResetDeviceTCP;
-        public static bool TCPIF_Request_GetMepar;
+        public static bool TCPIF_Request_GetDeviceInformation;
         public static bool TCPIF_Request_GetVersions;
         public static bool TCPIF_Request_ParRead;
         public static bool TCPIF_Request_ReadLimit;

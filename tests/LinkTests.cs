@@ -50,7 +50,7 @@ namespace Tests
             using (FormHost host = new FormHost("USB", "FAST"))
             {
                 host.WaitConnected();
-                Assert.Contains("SN 12345", Run(host, ref Module1.TCPIF_Request_GetMepar));
+                Assert.Contains("SN 12345", Run(host, ref Module1.TCPIF_Request_GetDeviceInformation));
                 Assert.Contains("Firmware 200 Build 1234", Run(host, ref Module1.TCPIF_Request_GetVersions));
                 host.Get<TextBox>("textBox_PramID").Text = "0x01010001";
                 host.Get<TextBox>("textBox_ParInst").Text = "1";
@@ -83,7 +83,7 @@ namespace Tests
                 tabs.TabPages.Add(host.Get<TabPage>("tabPage_Debug"));
                 tabs.SelectedTab = host.Get<TabPage>("tabPage_Debug");
                 host.Get<CheckBox>("checkBox_DisableSericeCom").Checked = true;
-                Run(host, ref Module1.TCPIF_Request_GetMepar);
+                Run(host, ref Module1.TCPIF_Request_GetDeviceInformation);
                 string[] lines = host.Get<ListBox>("listBox_Debug").Items.Cast<string>().ToArray();
                 Assert.StartsWith("#00", lines[lines.Length - 2]);
                 Assert.EndsWith("?IF", lines[lines.Length - 2].Substring(0, lines[lines.Length - 2].Length - 4));
