@@ -20,7 +20,7 @@ namespace Service_TEC_1089
             this.CommSetTimeout(STimeout.TimeoutNormal);
             if (Module1.timeBeginPeriod(1) == 0)
             {
-                Module1.TimerOfModuleRun = 1;
+                Module1.TimerPeriod = 1;
             }
             this.checkBox_Enable_SetAddress.CheckedChanged += new EventHandler(this.checkBox_Enable_SetAddress_CheckedChanged);
             this.ReadArguments(Environment.GetCommandLineArgs());

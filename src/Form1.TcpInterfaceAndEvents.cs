@@ -566,9 +566,9 @@ namespace Service_TEC_1089
 
         private unsafe void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (Module1.TimerOfModuleRun != 0x1e61L)
+            if (Module1.TimerPeriod != 0x1e61L)
             {
-                Module1.timeEndPeriod(Module1.TimerOfModuleRun);
+                Module1.timeEndPeriod(Module1.TimerPeriod);
             }
             if (Module1.hFtdi_Handle != null)
             {

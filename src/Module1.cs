@@ -42,7 +42,7 @@ namespace Service_TEC_1089
         public static int TransferTimeout = 3000;       // timeout of a whole transfer [ms]
         public static int DebugLineLength;
         public static void* hFtdi_Handle;
-        public static uint TimerOfModuleRun = 0x1e61;
+        public static uint TimerPeriod = 0x1e61;        // timer resolution [ms]; 0x1e61 while none is set
 
         // Requests
         public static bool TCPIF_CommunicationOK;

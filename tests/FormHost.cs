@@ -31,7 +31,7 @@ namespace Tests
                     field.SetValue(null, field.FieldType.IsValueType ? Activator.CreateInstance(field.FieldType) : null);
                 }
             }
-            Module1.TimerOfModuleRun = 0x1e61;
+            Module1.TimerPeriod = 0x1e61;
             typeof(Form1).GetField("ChartStatus", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, 0);
             Device = new global::Device.LddDevice(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "parameters.csv"));
             Device.Start(50000);

@@ -25,7 +25,7 @@ namespace Tests
                 Assert.NotNull(host.Get<PictureBox>("pictureBox1").Image);
                 Assert.NotNull(host.Get<PictureBox>("pictureBox_Light").InitialImage);
                 Assert.NotNull(host.Form.Icon);
-                Assert.Equal(1u, Module1.TimerOfModuleRun);
+                Assert.Equal(1u, Module1.TimerPeriod);
                 Assert.True(host.Get<System.Windows.Forms.Timer>("timer_com").Enabled);
                 host.Form.Close();
                 Assert.True(host.Form.IsDisposed);
